@@ -25,7 +25,7 @@ namespace AppEnt
                 if (string.IsNullOrWhiteSpace(this.Ruc))
                     yield return new ValidationResult("Debe ingresar el Ruc de la empresa donde trabaja.", new string[] { "Ruc" });
                 if (string.IsNullOrEmpty(this.CargoAlumno))
-                    yield return new ValidationResult("Debe ingresar el cargo que desempeña en su trabajo.", new string[] { "Ruc" });
+                    yield return new ValidationResult("Debe ingresar el cargo que desempeña en su trabajo.", new string[] { "CargoAlumno" });
             }
         }
     }

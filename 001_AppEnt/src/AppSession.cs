@@ -1,0 +1,8 @@
+namespace AppEnt
+{
+    public class AppSession
+    {
+        public int EmpresaID { get; set; }
+        public string LogoEmpresa { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppEnt
+{
+    public partial class ENTAlumnoEmpresa
+    {
+        public string TrabajaSN { get; set; }
+        public string RazonSocial { get; set; }
+        public string Ruc { get; set; }
+        public string CargoAlumno { get; set; }
+    }
+}
