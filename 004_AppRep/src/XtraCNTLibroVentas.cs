@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using AppEnt;
 using System.Windows.Forms;
-using AppUtl;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;

@@ -1,0 +1,58 @@
+namespace AppRep
+{
+    partial class XtraRepRecetasCabeceraDetalleAlumno
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
+        private DevExpress.XtraReports.UI.XRPictureBox picEmpresa;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.picEmpresa = new DevExpress.XtraReports.UI.XRPictureBox();
+            // 
+            // TopMargin
+            // 
+            this.TopMargin.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.picEmpresa});
+            this.TopMargin.Name = "TopMargin";
+            // 
+            // picEmpresa
+            // 
+            this.picEmpresa.Name = "picEmpresa";
+            // 
+            // Detail
+            // 
+            this.Detail.Name = "Detail";
+            // 
+            // BottomMargin
+            // 
+            this.BottomMargin.Name = "BottomMargin";
+            // 
+            // XtraRepRecetasCabeceraDetalleAlumno
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.TopMargin,
+            this.Detail,
+            this.BottomMargin});
+        }
+
+        #endregion
+    }
+}
