@@ -4,7 +4,7 @@ using System.Text;
 
 namespace CPE
 {
-    public class CrearXML
+    public partial class CrearXML
     {
         public Dictionary<String, String> CPE_NC(CPE comprobante, String nomArchivo, String ruta)
         {

@@ -13,7 +13,7 @@ namespace CPE
     /// returns a dictionary with the same six keys on success and on failure, so callers can read
     /// any key without checking.
     /// </summary>
-    public class CrearXML
+    public partial class CrearXML
     {
         /// <summary>
         /// Builds a SummaryDocuments XML from the header and its detalle lines and saves it under

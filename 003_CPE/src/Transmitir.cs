@@ -90,7 +90,7 @@ namespace CPE
             }
 
             // Only a sale maps to "0101". Every other operation leaves TIPO_OPERACION empty.
-            if (_TipoOperacion == Enumeraciones.TipoPeracion.enVenta)
+            if (_TipoOperacion == Enumeraciones.TipoPeracion.en0101)
             {
                 TipoOperacion = "0101";
             }
@@ -223,7 +223,7 @@ namespace CPE
 
             // Only Peru sets a country code. For any other country, TipoPaisCliente keeps whatever
             // it held before.
-            if (_DatosCliente.PaisCliente == Enumeraciones.PaisClienteEmpresa.enPERU)
+            if (_DatosCliente.PaisCliente == Enumeraciones.CodigoPais.enPE)
             {
                 TipoPaisCliente = "PE";
             }
@@ -241,7 +241,7 @@ namespace CPE
                     break;
             }
 
-            if (_DatosEmpresa.PaisEmpresa == Enumeraciones.PaisClienteEmpresa.enPERU)
+            if (_DatosEmpresa.PaisEmpresa == Enumeraciones.CodigoPais.enPE)
             {
                 TipoPaisEmpresa = "PE";
             }
@@ -489,7 +489,7 @@ namespace CPE
                     break;
             }
 
-            if (_TipoOperacion == Enumeraciones.TipoPeracion.enVenta)
+            if (_TipoOperacion == Enumeraciones.TipoPeracion.en0101)
             {
                 TipoOperacion = "0101";
             }
@@ -609,7 +609,7 @@ namespace CPE
                     break;
             }
 
-            if (_DatosCliente.PaisCliente == Enumeraciones.PaisClienteEmpresa.enPERU)
+            if (_DatosCliente.PaisCliente == Enumeraciones.CodigoPais.enPE)
             {
                 TipoPaisCliente = "PE";
             }
@@ -626,7 +626,7 @@ namespace CPE
                     break;
             }
 
-            if (_DatosEmpresa.PaisEmpresa == Enumeraciones.PaisClienteEmpresa.enPERU)
+            if (_DatosEmpresa.PaisEmpresa == Enumeraciones.CodigoPais.enPE)
             {
                 TipoPaisEmpresa = "PE";
             }
