@@ -19,12 +19,12 @@ namespace CPE {
 
 				// A name already ending in ".xml" is used exactly as given. Only a bare name gets
 				// the folder and extension added.
-				if (!NOM_ARHIVO.EndsWith(".xml")) { NOM_ARHIVO = (RUTA_A_GUARDAR + NOM_ARHIVO + ".xml").Replace(@"/", @"\"); }
+				if (!NOM_ARHIVO.EndsWith(".xml")) { NOM_ARHIVO = (RUTA_A_GUARDAR + NOM_ARHIVO + ".xml").Replace('/', Path.DirectorySeparatorChar); }
 
 				List<String> listArchivos = new List<String>();
 				listArchivos.Add(NOM_ARHIVO);
 
-				RUTA_A_GUARDAR = (RUTA_A_GUARDAR + System.IO.Path.GetFileNameWithoutExtension(NOM_ARHIVO)).ToString().Replace(@"/", @"\");
+				RUTA_A_GUARDAR = (RUTA_A_GUARDAR + System.IO.Path.GetFileNameWithoutExtension(NOM_ARHIVO)).ToString().Replace('/', Path.DirectorySeparatorChar);
 				if (!RUTA_A_GUARDAR.EndsWith(".zip")) { RUTA_A_GUARDAR += ".zip"; }
 
 				using (ZipFile zip = new ZipFile()) {

@@ -198,7 +198,7 @@ namespace CPE
                         {
                             cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
                         }
-                        cadenaXML = cadenaXML + "<cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "20")
                     {
@@ -209,7 +209,7 @@ namespace CPE
                         {
                             cadenaXML = cadenaXML + "<cac:TaxSubtotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IMPORTE_BP + "</cbc:TaxAmount><cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[i].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[i].CANTIDAD).ToString("0.####") + "</cbc:BaseUnitMeasure><cac:TaxCategory><cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PerUnitAmount><cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">7152</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                         }
-                        cadenaXML = cadenaXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IGV + "</cbc:TaxAmount><cbc:Percent>" + comprobante.POR_IGV + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cac:TaxCategory><cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">9998</cbc:ID><cbc:Name>INA</cbc:Name><cbc:TaxTypeCode>FRE</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
+                        cadenaXML = cadenaXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IGV + "</cbc:TaxAmount><cbc:Percent>" + comprobante.POR_IGV + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cac:TaxCategory><cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">9997</cbc:ID><cbc:Name>EXO</cbc:Name><cbc:TaxTypeCode>VAT</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                         if (comprobante.detalle[i].ISC > 0)
                         {
                             cadenaXML = cadenaXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].BI_ISC + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].ISC + "</cbc:TaxAmount><cbc:Percent>" + comprobante.detalle[i].POR_ISC + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cac:TaxCategory><cac:TaxScheme><cbc:ID schemeID=\"UN/ECE 5153\" schemeName=\"Codigo de tributos\" schemeAgencyName=\"PE:SUNAT\">" + comprobante.detalle[i].TIPO_ISC + "</cbc:ID><cbc:Name>ISC</cbc:Name><cbc:TaxTypeCode>EXC</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
@@ -224,7 +224,7 @@ namespace CPE
                             cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
                         }
                         cadenaXML = cadenaXML +
-                        "<cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "30")
                     {
@@ -248,7 +248,7 @@ namespace CPE
                         {
                             cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
                         }
-                        cadenaXML = cadenaXML + "<cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "40")
                     {
@@ -272,7 +272,7 @@ namespace CPE
                         {
                             cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
                         }
-                        cadenaXML = cadenaXML + "<cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "17")
                     {
@@ -297,7 +297,7 @@ namespace CPE
                         {
                             cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
                         }
-                        cadenaXML = cadenaXML + "<cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                 }
                 cadenaXML = cadenaXML + "</Invoice>";

@@ -413,8 +413,8 @@ namespace CPE {
                         xml = xml + "<cbc:Percent>0</cbc:Percent>";
                         xml = xml + "<cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode>";
                         xml = xml + "<cac:TaxScheme>";
-                        xml = xml + "<cbc:ID>9996</cbc:ID>";
-                        xml = xml + "<cbc:Name>GRA</cbc:Name>";
+                        xml = xml + "<cbc:ID>9998</cbc:ID>";
+                        xml = xml + "<cbc:Name>INA</cbc:Name>";
                         xml = xml + "<cbc:TaxTypeCode>FRE</cbc:TaxTypeCode>";
                         xml = xml + "</cac:TaxScheme>";
                         xml = xml + "</cac:TaxCategory>";

@@ -13,7 +13,7 @@ namespace CPE
     {
         /// <summary>
         /// Builds the debit note as one UBL 2.1 string, parses it to check it is well formed, and
-        /// writes it to ruta + nomArchivo + ".XML". It never throws; any failure comes back as
+        /// writes it to ruta + nomArchivo + ".xml". It never throws; any failure comes back as
         /// "Resultado" = "false" in the returned dictionary.
         /// </summary>
         public Dictionary<string, string> CPE_ND1(CPE comprobante, string nomArchivo, string ruta)
@@ -347,7 +347,7 @@ namespace CPE
                 settings.Indent = true;
                 // The path is joined as plain text, so ruta must already end with a directory
                 // separator. An existing file with the same name is overwritten.
-                using (var writer = XmlWriter.Create(ruta + nomArchivo + ".XML", settings))
+                using (var writer = XmlWriter.Create(ruta + nomArchivo + ".xml", settings))
                 {
                     doc.Save(writer);
                 }

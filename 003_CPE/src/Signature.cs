@@ -20,10 +20,9 @@ namespace CPE
         public FirmadoResponse FirmaXMl(FirmadoRequest request)
         {
             FirmadoResponse response = new FirmadoResponse();
-            X509Certificate2 certificate = new X509Certificate2();
             // MachineKeySet keeps the imported key in the machine store, which lets it load under
             // service accounts with no user profile.
-            certificate.Import(request.ruta_Firma, request.contra_Firma, X509KeyStorageFlags.MachineKeySet);
+            X509Certificate2 certificate = new X509Certificate2(request.ruta_Firma, request.contra_Firma, X509KeyStorageFlags.MachineKeySet);
             XmlDocument sdoc = new XmlDocument(); 
             sdoc.PreserveWhitespace = true;
             sdoc.Load(request.ruta_xml);

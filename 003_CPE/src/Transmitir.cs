@@ -1792,7 +1792,7 @@ namespace CPE
                 res = "CON 00/100 SOLES";
             }
 
-            return Convertir(Convert.ToDouble(entero)) + res;
+            return Convertir(Convert.ToDouble(entero)) + " " + res;
         }
 
         /// <summary>
