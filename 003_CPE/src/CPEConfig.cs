@@ -18,9 +18,7 @@ namespace CPE
         #region Comprobantes
         public Dictionary<string, string> envio(CPE comprobante)
         {
-            string nomArchivo = mpCrearXML(comprobante);
-            FirmadoResponse firma = mpFirmar(comprobante, comprobante.CONTRA_FIRMA, nomArchivo);
-            return new ServiceSunat().Envio(comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, nomArchivo, comprobante.XERT_RUTA_PRODUCCION, mpUrl(comprobante, comprobante.TIPO_PROCESO), firma.DigestValue);
+            return mpEnviar(false, comprobante, comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, comprobante.CONTRA_FIRMA, comprobante.TIPO_PROCESO, mpCrearXML(comprobante));
         }
 
         public Dictionary<string, string> GenerarSoloXML(CPE comprobante)
@@ -63,8 +61,7 @@ namespace CPE
             string nomArchivo = comprobante.NRO_DOCUMENTO_EMPRESA + "-" + comprobante.CODIGO + "-" + comprobante.SERIE + "-" + comprobante.SECUENCIA;
             Dictionary<string, string> resultado = new CrearXML().ResumenBoleta(comprobante, nomArchivo, comprobante.XERT_RUTA_PRODUCCION);
             mpValidar(resultado["exito"] == "1", resultado["mensaje"]);
-            FirmadoResponse firma = mpFirmar(comprobante, comprobante.CONTRA_FIRMA, nomArchivo);
-            return new ServiceSunat().EnvioResumen(comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, nomArchivo, comprobante.XERT_RUTA_PRODUCCION, mpUrl(comprobante, comprobante.TIPO_PROCESO), firma.DigestValue);
+            return mpEnviar(true, comprobante, comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, comprobante.CONTRA_FIRMA, comprobante.TIPO_PROCESO, nomArchivo);
         }
 
         public Dictionary<string, string> envioBaja(CPE_BAJA comprobante)
@@ -72,8 +69,7 @@ namespace CPE
             string nomArchivo = comprobante.NRO_DOCUMENTO_EMPRESA + "-" + comprobante.CODIGO + "-" + comprobante.SERIE + "-" + comprobante.SECUENCIA;
             Dictionary<string, string> resultado = new CrearXML().ResumenBaja(comprobante, nomArchivo, comprobante.XERT_RUTA_PRODUCCION);
             mpValidar(resultado["exito"] == "1", resultado["mensaje"]);
-            FirmadoResponse firma = mpFirmar(comprobante, comprobante.CONTRA_FIRMA, nomArchivo);
-            return new ServiceSunat().EnvioResumen(comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, nomArchivo, comprobante.XERT_RUTA_PRODUCCION, mpUrl(comprobante, comprobante.TIPO_PROCESO), firma.DigestValue);
+            return mpEnviar(true, comprobante, comprobante.NRO_DOCUMENTO_EMPRESA, comprobante.USUARIO_SOL_EMPRESA, comprobante.PASS_SOL_EMPRESA, comprobante.CONTRA_FIRMA, comprobante.TIPO_PROCESO, nomArchivo);
         }
 
         /// <summary>
@@ -89,17 +85,23 @@ namespace CPE
 
         #region Comunes
         /// <summary>
-        /// Signs the written file in place with the receipt's certificate (XERT_RUTA_FIRMA).
+        /// Signs the written file in place with the receipt's certificate (XERT_RUTA_FIRMA) and
+        /// sends it; summaries and voidings go by EnvioResumen.
         /// </summary>
-        private FirmadoResponse mpFirmar(CPE_BASE comprobante, string contraFirma, string nomArchivo)
+        private Dictionary<string, string> mpEnviar(bool resumen, CPE_BASE comprobante, string ruc, string usuarioSol, string claveSol, string contraFirma, int tipoProceso, string nomArchivo)
         {
-            return new Signature().FirmaXMl(new FirmadoRequest
+            FirmadoResponse firma = new Signature().FirmaXMl(new FirmadoRequest
             {
                 ruta_Firma = comprobante.XERT_RUTA_FIRMA,
                 contra_Firma = contraFirma,
                 ruta_xml = comprobante.XERT_RUTA_PRODUCCION + nomArchivo + ".xml",
                 flg_firma = 0
             });
+            string url = mpUrl(comprobante, tipoProceso);
+            ServiceSunat servicio = new ServiceSunat();
+            return resumen
+                ? servicio.EnvioResumen(ruc, usuarioSol, claveSol, nomArchivo, comprobante.XERT_RUTA_PRODUCCION, url, firma.DigestValue)
+                : servicio.Envio(ruc, usuarioSol, claveSol, nomArchivo, comprobante.XERT_RUTA_PRODUCCION, url, firma.DigestValue);
         }
 
         /// <summary>
