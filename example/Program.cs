@@ -2,7 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.IO;
 using AppEnt;
+using CPE;
 
 class Program
 {
@@ -16,5 +18,22 @@ class Program
         Validator.TryValidateObject(alumno, new ValidationContext(alumno), errores, validateAllProperties: true);
         foreach (var error in errores)
             Console.WriteLine("{0}: {1}", string.Join(",", error.MemberNames), error.ErrorMessage);
+
+        // CPE: an invoice XML written to the company's output folder, then zipped and unzipped.
+        string carpeta = Path.Combine(Path.GetTempPath(), "cpe-ejemplo") + Path.DirectorySeparatorChar;
+        Directory.CreateDirectory(carpeta);
+        var empresa = new DATOSEMPRESA { NroDocumentoEmpresa = "20100000001", TipoDocumentoEmpresa = Enumeraciones.TipoDocumentoClienteEmpresa.enRUC, RazonSocialEmpresa = "INSTITUTO SAC", XERT_RUTA_PRODUCCION = carpeta };
+        var cliente = new DATOSCLIENTE { NroDocumentoCliente = "10400000001", RazonSocialCliente = "CLIENTE EIRL", TipoDocumentoCliente = Enumeraciones.TipoDocumentoClienteEmpresa.enRUC };
+        var lineas = new List<CPE_DETALLE> { new CPE_DETALLE { CODIGO = "MAT", DESCRIPCION = "MATRICULA", UNIDAD_MEDIDA = "ZZ", CANTIDAD = 1, PRECIO = 118, PRECIO_SIN_IMPUESTO = 100, IMPORTE = 100, IGV = 18, SUB_TOTAL = 100 } };
+        CPE_RTA rta = new Transmitir().mpTramsmitirXML(Enumeraciones.TipoProceso.enPrueba, Enumeraciones.TipoPeracion.en0101, Enumeraciones.TipoAfectacionDocumentoIGV.enAfectoIGV,
+            100, 18, 18, 0, 0, 118, 0, "", null, "", "", "", "F001", "1", DateTime.Today, DateTime.Today, Enumeraciones.TipoDocumento.enFACTURA, Enumeraciones.TipoMoneda.enSol, "",
+            Enumeraciones.TipoComprobanteNotaCreditoDebito.enNoAplica, "", Enumeraciones.MotivoNotaCreditoNotaDebito.enNoAplica, cliente, empresa, lineas);
+        Console.WriteLine("CPE XML: " + rta.ruta_archivo);
+
+        var compresion = new Compresion();
+        string nombre = Path.GetFileNameWithoutExtension(rta.ruta_archivo);
+        bool comprimido = compresion.Comprimir(nombre, carpeta);
+        File.Delete(rta.ruta_archivo);
+        Console.WriteLine("CPE zip: {0}, unzip: {1}, XML back: {2}", comprimido, compresion.Descomprimir(carpeta, nombre + ".zip"), File.Exists(rta.ruta_archivo));
     }
 }
