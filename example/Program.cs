@@ -3,7 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.IO;
+using System.Linq;
 using AppEnt;
+using AppNeg;
+using CNEnumeraciones;
 using CPE;
 
 class Program
@@ -18,6 +21,11 @@ class Program
         Validator.TryValidateObject(alumno, new ValidationContext(alumno), errores, validateAllProperties: true);
         foreach (var error in errores)
             Console.WriteLine("{0}: {1}", string.Join(",", error.MemberNames), error.ErrorMessage);
+
+        // AppNeg: the grades of group 1-A in subject 10, from the database (README: Run the example).
+        var notas = new CNNotas(sesion).mpObtenerNotasGeneralesCalculadas(1, 1, 5, 10, 1, "A", 0, 0, null, null, null, null, enTipoReporte.enReportePorMateriaGrupal, null, null, 11);
+        foreach (var notasAlumno in notas.GroupBy(c => c.AlumnoID))
+            Console.WriteLine("{0}: {1} {2}", notasAlumno.First().NombresAlumno, notasAlumno.First(c => c.NotaFinal != "").NotaFinal, notasAlumno.First().Condicion);
 
         // CPE: an invoice XML written to the company's output folder, then zipped and unzipped.
         string carpeta = Path.Combine(Path.GetTempPath(), "cpe-ejemplo") + Path.DirectorySeparatorChar;

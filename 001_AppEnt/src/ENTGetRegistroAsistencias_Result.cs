@@ -10,6 +10,7 @@ namespace AppEnt
         public short MateriaID { get; set; }
         public byte TurnoID { get; set; }
         public string SeccionID { get; set; }
+        public byte UnidadID { get; set; }
         public int AlumnoID { get; set; }
         public DateTime Fecha { get; set; }
         public string CondicionAsistencia { get; set; }

@@ -49,9 +49,9 @@ namespace AppNeg
 
             CNPeriodo _CNPeriodo = new CNPeriodo(appSession);
             ENTPeriodo _DatosPeriodo2 = null;
-            // With no period list supplied, the period data is read from storage. Otherwise
-            // SingleOrDefault throws if the list holds the period twice.
-            if (_DatosPeriodo == null)
+            // With no period list supplied (null or empty), the period data is read from storage.
+            // Otherwise SingleOrDefault throws if the list holds the period twice.
+            if (_DatosPeriodo == null || _DatosPeriodo.Count == 0)
             {
                 _DatosPeriodo2 = _CNPeriodo.mpObtenerDatosRecuperacionPeriodo(_PeriodoID2);
             }
@@ -117,7 +117,7 @@ namespace AppNeg
             {
                 foreach (ENTGetNotasAlumnosGen_Result item2 in (from c in _RegistroNotaGeneralesCalculado where c.MateriaID == item.MateriaID select c).ToList())
                 {
-                    var _Criterios = (from c in lstTipoNota where c.Codigo == item.OrdenUno.ToString() select c).ToList();
+                    var _Criterios = (from c in lstTipoNota where c.Codigo == item2.OrdenUno.ToString() select c).ToList();
                     if (_Criterios.Count > 0)
                     {
                         item2.DescripcionTipoCriterio = _Criterios[0].Descripcion;
@@ -632,10 +632,10 @@ namespace AppNeg
                                     if (_TipoReporte == enTipoReporte.enReportePorAlumno)
                                     {
                                         // In per-student reports, attendance, condition and final
-                                        // grade are copied to every row of the student across
-                                        // subjects. The break then stops after the first row, so
+                                        // grade are copied to every row of the student in the
+                                        // subject. The break then stops after the first row, so
                                         // later rows are not worked out again.
-                                        foreach (var lstt1 in (from c in _RegistroNotaGeneralesCalculado where c.AlumnoID == lstAlumnosPorMateria.AlumnoID orderby c.OrdenTipoCriterio select c))
+                                        foreach (var lstt1 in (from c in _RegistroNotaGeneralesCalculado where c.AlumnoID == lstAlumnosPorMateria.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID orderby c.OrdenTipoCriterio select c))
                                         {
                                             lstt1.PorcentajeAsistencia = lstCriteriosPorTipoPorMaterias.PorcentajeAsistencia;
                                             lstt1.PorcentajeInasistencia = lstCriteriosPorTipoPorMaterias.PorcentajeInasistencia;
@@ -899,9 +899,9 @@ namespace AppNeg
                         }
                     }
 
-                    // Any student found in the enrolment list gets cgParamDatosNull as condition,
+                    // A student withdrawn in the enrolment list gets cgParamDatosNull as condition,
                     // replacing the result above.
-                    if ((from c in _AlumnosMatricula where c.AlumnoID == item.AlumnoID select c).ToList().Count > 0)
+                    if ((from c in _AlumnosMatricula where c.AlumnoID == item.AlumnoID && c.EstadoMatriculaID == deHardcoding.cgEstadoMatriculaRetirado select c).ToList().Count > 0)
                     {
                         item.Condicion = deHardcoding.cgParamDatosNull;
                     }
@@ -925,7 +925,7 @@ namespace AppNeg
                 foreach (ENTGetNotasAlumnosGen_Result item in (from c in _RegistroNotaGeneralesCalculado group c by new { c.AlumnoID, c.SemestreID, c.MateriaID, c.TurnoID, c.SeccionID } into g select g.First()).OrderBy(c => c.OrdenUno).ThenBy(c => c.NombresAlumno).ToList())
                 {
                     //Obtiene el estado de la matricula 
-                    if ((from c in _ListaMatriculaAlumno where c.AlumnoID == item.AlumnoID select c).ToList().Count > 0)
+                    if ((from c in _ListaMatriculaAlumno where c.AlumnoID == item.AlumnoID && c.EstadoID == deHardcoding.cgEstadoMatriculaRetirado select c).ToList().Count > 0)
                     {
                         item.Condicion = deHardcoding.cgParamDatosNull;
                     }

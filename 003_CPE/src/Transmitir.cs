@@ -1801,7 +1801,7 @@ namespace CPE
         /// above it having already removed the smaller ranges, so the order of the conditions must
         /// be kept.
         /// </summary>
-        private static string Convertir(double numero)
+        public static string Convertir(double numero)
         {
             string literal = String.Empty;
             numero = Math.Truncate(numero);

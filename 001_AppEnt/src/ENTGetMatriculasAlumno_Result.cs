@@ -1,0 +1,10 @@
+namespace AppEnt
+{
+    public class ENTGetMatriculasAlumno_Result
+    {
+        public int AlumnoID { get; set; }
+        public int MatriculaID { get; set; }
+        public byte EstadoID { get; set; }
+        public byte EstadoMateriaID { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace AppEnt
+{
+    public class ENTGetNominaAcademica_Result
+    {
+    }
+}

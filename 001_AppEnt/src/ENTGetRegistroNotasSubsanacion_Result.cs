@@ -1,0 +1,15 @@
+namespace AppEnt
+{
+    public class ENTGetRegistroNotasSubsanacion_Result
+    {
+        public short PeriodoID { get; set; }
+        public byte SemestreID { get; set; }
+        public short CarreraID { get; set; }
+        public short MateriaID { get; set; }
+        public byte TurnoID { get; set; }
+        public string SeccionID { get; set; }
+        public int AlumnoID { get; set; }
+        public byte UnidadID { get; set; }
+        public decimal? Nota { get; set; }
+    }
+}

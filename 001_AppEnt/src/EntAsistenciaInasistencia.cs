@@ -1,0 +1,8 @@
+namespace AppEnt
+{
+    public class EntAsistenciaInasistencia
+    {
+        public decimal PorAsistencia { get; set; }
+        public decimal PorInasistencia { get; set; }
+    }
+}
