@@ -94,7 +94,7 @@ namespace DevExpress.XtraReports.UI
     /// Every report element: a band, a report or a control. Holds the values the designers set and the
     /// controls placed in it.
     /// </summary>
-    public class XRControl : Component, IBrickOwner, ISupportInitialize
+    public partial class XRControl : Component, IBrickOwner, ISupportInitialize
     {
         public string Name { get; set; }
         public float Dpi { get; set; }
@@ -175,7 +175,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Bands over a data source: a report, or a detail report inside one.</summary>
-    public class XtraReportBase : Band
+    public partial class XtraReportBase : Band
     {
         public object DataSource { get; set; }
         public List<Band> Bands { get; } = new List<Band>();
@@ -203,7 +203,7 @@ namespace DevExpress.XtraReports.UI
         public int Level { get; set; }
     }
 
-    public class XtraReport : XtraReportBase
+    public partial class XtraReport : XtraReportBase
     {
         public string Version { get; set; }
         public float PageWidthF { get; set; }
