@@ -336,7 +336,7 @@ namespace AppRep
             this.xrTableCell8.StylePriority.UseTextAlignment = false;
             this.xrTableCell8.Text = "xrTableCell8";
             this.xrTableCell8.TextAlignment = TextAlignment.MiddleCenter;
-            this.xrTableCell8.TextFormatString = "####0000";
+            this.xrTableCell8.TextFormatString = "{0:####0000}";
             this.xrTableCell8.Weight = 78.292724609375;
             this.xrTableCell9.Dpi = 96F;
             this.xrTableCell9.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("Text", "[PERIODO_INDEX]") });

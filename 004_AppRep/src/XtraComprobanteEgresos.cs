@@ -229,7 +229,7 @@ namespace AppRep {
 			// 
 			this.companyNameLabel.Dpi = 96F;
 			this.companyNameLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ecoe_razonsocial")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ecoe_razonsocial]")});
 			this.companyNameLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.companyNameLabel.LocationFloat = new DevExpress.Utils.PointFloat(10F, 5F);
 			this.companyNameLabel.Multiline = true;
@@ -245,7 +245,7 @@ namespace AppRep {
 			// 
 			this.documentValueLabel.Dpi = 96F;
 			this.documentValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ccau_documento")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ccau_documento]")});
 			this.documentValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.documentValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(75.5F, 16F);
 			this.documentValueLabel.Multiline = true;
@@ -291,7 +291,7 @@ namespace AppRep {
 			// 
 			this.holderValueLabel.Dpi = 96F;
 			this.holderValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "eordp_nombreproveedor")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[eordp_nombreproveedor]")});
 			this.holderValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.holderValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(76.4F, 32F);
 			this.holderValueLabel.Multiline = true;
@@ -388,7 +388,7 @@ namespace AppRep {
 			// 
 			this.addressLabel.Dpi = 96F;
 			this.addressLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ecoe_direccion")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ecoe_direccion]")});
 			this.addressLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.addressLabel.LocationFloat = new DevExpress.Utils.PointFloat(10F, 109.2F);
 			this.addressLabel.Multiline = true;
@@ -404,7 +404,7 @@ namespace AppRep {
 			// 
 			this.taxIdValueLabel.Dpi = 96F;
 			this.taxIdValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ecoe_cuit")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ecoe_cuit]")});
 			this.taxIdValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.taxIdValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(75.5F, 64F);
 			this.taxIdValueLabel.Multiline = true;
@@ -478,7 +478,7 @@ namespace AppRep {
 			// 
 			this.providerAccountValueLabel.Dpi = 96F;
 			this.providerAccountValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "eordp_cuentaprovsos")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[eordp_cuentaprovsos]")});
 			this.providerAccountValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.providerAccountValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(75.5F, 48F);
 			this.providerAccountValueLabel.Multiline = true;
@@ -532,7 +532,7 @@ namespace AppRep {
 			// 
 			this.conditionValueLabel.Dpi = 96F;
 			this.conditionValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ecoe_condicion")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ecoe_condicion]")});
 			this.conditionValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.conditionValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(76.4F, 80F);
 			this.conditionValueLabel.Multiline = true;
@@ -548,7 +548,7 @@ namespace AppRep {
 			// 
 			this.dateValueLabel.Dpi = 96F;
 			this.dateValueLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "ordp_fecha")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ordp_fecha]")});
 			this.dateValueLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.dateValueLabel.LocationFloat = new DevExpress.Utils.PointFloat(75.5F, 0F);
 			this.dateValueLabel.Multiline = true;
@@ -661,7 +661,7 @@ namespace AppRep {
 			// 
 			this.accountCell.Dpi = 96F;
 			this.accountCell.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "prov_ccuenta")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[prov_ccuenta]")});
 			this.accountCell.Font = new DevExpress.Drawing.DXFont("Times New Roman", 6F);
 			this.accountCell.Multiline = true;
 			this.accountCell.Name = "xrTableCell1";
@@ -676,7 +676,7 @@ namespace AppRep {
 			// 
 			this.amountCell.Dpi = 96F;
 			this.amountCell.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "prov_nimporte")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[prov_nimporte]")});
 			this.amountCell.Font = new DevExpress.Drawing.DXFont("Times New Roman", 6F);
 			this.amountCell.Multiline = true;
 			this.amountCell.Name = "xrTableCell5";
@@ -706,7 +706,7 @@ namespace AppRep {
 			this.createdByLabel.AutoWidth = true;
 			this.createdByLabel.Dpi = 96F;
 			this.createdByLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "[ccau_creado_por]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ccau_creado_por]")});
 			this.createdByLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F, DevExpress.Drawing.DXFontStyle.Bold);
 			this.createdByLabel.LocationFloat = new DevExpress.Utils.PointFloat(171.5F, 18F);
 			this.createdByLabel.Multiline = true;
@@ -745,7 +745,7 @@ namespace AppRep {
 			// 
 			this.modifiedDateLabel.Dpi = 96F;
 			this.modifiedDateLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "[ccau_us_moddt]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ccau_us_moddt]")});
 			this.modifiedDateLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F, DevExpress.Drawing.DXFontStyle.Bold);
 			this.modifiedDateLabel.LocationFloat = new DevExpress.Utils.PointFloat(198.5F, 18F);
 			this.modifiedDateLabel.Multiline = true;
@@ -762,7 +762,7 @@ namespace AppRep {
 			// 
 			this.observationsLabel.Dpi = 96F;
 			this.observationsLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("Text", "[Hwndl]", "eordp_observaciones")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[eordp_observaciones]")});
 			this.observationsLabel.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7F);
 			this.observationsLabel.LocationFloat = new DevExpress.Utils.PointFloat(10F, 49F);
 			this.observationsLabel.Multiline = true;
