@@ -3,6 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using AppEnt;
+using AppRep;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
 
 class Program
 {
@@ -16,5 +19,13 @@ class Program
         Validator.TryValidateObject(alumno, new ValidationContext(alumno), errores, validateAllProperties: true);
         foreach (var error in errores)
             Console.WriteLine("{0}: {1}", string.Join(",", error.MemberNames), error.ErrorMessage);
+
+        // AppRep: a payment receipt built on two rows, as the host prints it; one brick per printed control.
+        var recibo = new XtraComprobanteEgresos(sesion) { DataSource = new List<EntImpresionComprobante> {
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Útiles", prov_nimporte = "120.00" },
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Textos", prov_nimporte = "80.50" } } };
+        recibo.CreateDocument();
+        foreach (VisualBrick brick in recibo.Pages[0].InnerBricks)
+            Console.WriteLine("{0}: {1}", ((XRControl)brick.BrickOwner).Name, brick.Text);
     }
 }
