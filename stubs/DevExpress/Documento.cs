@@ -57,6 +57,7 @@ namespace DevExpress.XtraReports.UI
                     informe.ImprimirBandas(pagina);
             foreach (Band banda in Bands.Where(EsPie))
                 ImprimirBanda(banda, pagina);
+            FilaActual = null;
         }
 
         static bool EsPie(Band banda) => banda is GroupFooterBand || banda is ReportFooterBand || banda is PageFooterBand || banda is BottomMarginBand;
