@@ -8,6 +8,9 @@ using AppEnt;
 using AppNeg;
 using CNEnumeraciones;
 using CPE;
+using AppRep;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
 
 class Program
 {
@@ -43,5 +46,13 @@ class Program
         bool comprimido = compresion.Comprimir(nombre, carpeta);
         File.Delete(rta.ruta_archivo);
         Console.WriteLine("CPE zip: {0}, unzip: {1}, XML back: {2}", comprimido, compresion.Descomprimir(carpeta, nombre + ".zip"), File.Exists(rta.ruta_archivo));
+
+        // AppRep: a payment receipt built on two rows, as the host prints it; one brick per printed control.
+        var recibo = new XtraComprobanteEgresos(sesion) { DataSource = new List<EntImpresionComprobante> {
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Útiles", prov_nimporte = "120.00" },
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Textos", prov_nimporte = "80.50" } } };
+        recibo.CreateDocument();
+        foreach (VisualBrick brick in recibo.Pages[0].InnerBricks)
+            Console.WriteLine("{0}: {1}", ((XRControl)brick.BrickOwner).Name, brick.Text);
     }
 }
