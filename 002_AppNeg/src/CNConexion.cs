@@ -27,12 +27,16 @@ namespace AppNeg
                 conexion.Open();
                 using (var lector = comando.ExecuteReader())
                 {
+                    // Each column's property, looked up once per query.
+                    var propiedades = new System.Reflection.PropertyInfo[lector.FieldCount];
+                    for (int i = 0; i < lector.FieldCount; i++)
+                        propiedades[i] = typeof(T).GetProperty(lector.GetName(i), System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                     while (lector.Read())
                     {
                         T fila = nuevaFila();
                         for (int i = 0; i < lector.FieldCount; i++)
                         {
-                            var propiedad = typeof(T).GetProperty(lector.GetName(i), System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                            var propiedad = propiedades[i];
                             if (propiedad == null || lector.IsDBNull(i))
                                 continue;
                             Type tipo = Nullable.GetUnderlyingType(propiedad.PropertyType) ?? propiedad.PropertyType;
