@@ -753,7 +753,7 @@ namespace AppRep {
             this.xrCrossTabCell42.ColumnIndex = 2;
             this.xrCrossTabCell42.ColumnSpan = 33;
             this.xrCrossTabCell42.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA]")});
             this.xrCrossTabCell42.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell42.Name = "xrCrossTabCell42";
             this.xrCrossTabCell42.RowIndex = 2;
@@ -805,7 +805,7 @@ namespace AppRep {
             this.xrCrossTabCell81.ColumnIndex = 2;
             this.xrCrossTabCell81.ColumnSpan = 30;
             this.xrCrossTabCell81.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA1]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA1]")});
             this.xrCrossTabCell81.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell81.Name = "xrCrossTabCell81";
             this.xrCrossTabCell81.RowIndex = 3;
@@ -836,7 +836,7 @@ namespace AppRep {
             this.xrCrossTabCell85.ColumnIndex = 2;
             this.xrCrossTabCell85.ColumnSpan = 27;
             this.xrCrossTabCell85.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA2]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA2]")});
             this.xrCrossTabCell85.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell85.Name = "xrCrossTabCell85";
             this.xrCrossTabCell85.RowIndex = 4;
@@ -867,7 +867,7 @@ namespace AppRep {
             this.xrCrossTabCell89.ColumnIndex = 2;
             this.xrCrossTabCell89.ColumnSpan = 24;
             this.xrCrossTabCell89.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA3]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA3]")});
             this.xrCrossTabCell89.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell89.Name = "xrCrossTabCell89";
             this.xrCrossTabCell89.RowIndex = 5;
@@ -898,7 +898,7 @@ namespace AppRep {
             this.xrCrossTabCell93.ColumnIndex = 2;
             this.xrCrossTabCell93.ColumnSpan = 21;
             this.xrCrossTabCell93.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA4]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA4]")});
             this.xrCrossTabCell93.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell93.Name = "xrCrossTabCell93";
             this.xrCrossTabCell93.RowIndex = 6;
@@ -929,7 +929,7 @@ namespace AppRep {
             this.xrCrossTabCell97.ColumnIndex = 2;
             this.xrCrossTabCell97.ColumnSpan = 18;
             this.xrCrossTabCell97.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA5]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA5]")});
             this.xrCrossTabCell97.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell97.Name = "xrCrossTabCell97";
             this.xrCrossTabCell97.RowIndex = 7;
@@ -960,7 +960,7 @@ namespace AppRep {
             this.xrCrossTabCell101.ColumnIndex = 2;
             this.xrCrossTabCell101.ColumnSpan = 15;
             this.xrCrossTabCell101.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA6]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA6]")});
             this.xrCrossTabCell101.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell101.Name = "xrCrossTabCell101";
             this.xrCrossTabCell101.RowIndex = 8;
@@ -991,7 +991,7 @@ namespace AppRep {
             this.xrCrossTabCell105.ColumnIndex = 2;
             this.xrCrossTabCell105.ColumnSpan = 12;
             this.xrCrossTabCell105.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA7]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA7]")});
             this.xrCrossTabCell105.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell105.Name = "xrCrossTabCell105";
             this.xrCrossTabCell105.RowIndex = 9;
@@ -1022,7 +1022,7 @@ namespace AppRep {
             this.xrCrossTabCell109.ColumnIndex = 2;
             this.xrCrossTabCell109.ColumnSpan = 9;
             this.xrCrossTabCell109.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA8]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA8]")});
             this.xrCrossTabCell109.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell109.Name = "xrCrossTabCell109";
             this.xrCrossTabCell109.RowIndex = 10;
@@ -1053,7 +1053,7 @@ namespace AppRep {
             this.xrCrossTabCell113.ColumnIndex = 2;
             this.xrCrossTabCell113.ColumnSpan = 6;
             this.xrCrossTabCell113.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA9]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA9]")});
             this.xrCrossTabCell113.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell113.Name = "xrCrossTabCell113";
             this.xrCrossTabCell113.RowIndex = 11;
@@ -1084,7 +1084,7 @@ namespace AppRep {
             this.xrCrossTabCell117.ColumnIndex = 2;
             this.xrCrossTabCell117.ColumnSpan = 3;
             this.xrCrossTabCell117.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PREGUNTA10]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PREGUNTA10]")});
             this.xrCrossTabCell117.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell117.Name = "xrCrossTabCell117";
             this.xrCrossTabCell117.RowIndex = 12;
@@ -1759,7 +1759,7 @@ namespace AppRep {
             this.xrCrossTabCell71.ColumnIndex = 2;
             this.xrCrossTabCell71.ColumnSpan = 36;
             this.xrCrossTabCell71.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[TIPOCOND]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[TIPOCOND]")});
             this.xrCrossTabCell71.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.xrCrossTabCell71.Name = "xrCrossTabCell71";
             this.xrCrossTabCell71.RowIndex = 1;
@@ -2224,7 +2224,7 @@ namespace AppRep {
             // xrLabel2
             // 
             this.xrLabel2.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[ANIO]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ANIO]")});
             this.xrLabel2.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 25.00002F);
             this.xrLabel2.Multiline = true;
@@ -2265,7 +2265,7 @@ namespace AppRep {
             // xrLabel1
             // 
             this.xrLabel1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PUNCIONESDES]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PUNCIONESDES]")});
             this.xrLabel1.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 70.99997F);
             this.xrLabel1.Multiline = true;
@@ -2293,7 +2293,7 @@ namespace AppRep {
             // xrLabel5
             // 
             this.xrLabel5.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[PUNCIONESREAL]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[PUNCIONESREAL]")});
             this.xrLabel5.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 116.9999F);
             this.xrLabel5.Multiline = true;
@@ -2321,7 +2321,7 @@ namespace AppRep {
             // xrLabel8
             // 
             this.xrLabel8.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "", "[SUPERVISOR]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[SUPERVISOR]")});
             this.xrLabel8.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(0F, 163F);
             this.xrLabel8.Multiline = true;
