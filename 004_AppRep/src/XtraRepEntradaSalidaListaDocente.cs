@@ -184,7 +184,7 @@ namespace AppRep
 			this.detailTable.Name = "tbl1";
 			this.detailTable.Rows.AddRange(new XRTableRow[] { this.detailRow });
 			this.detailTable.SizeF = new SizeF(960F, 22.08F);
-			this.detailRow.Cells.AddRange(new XRTableCell[] { this.codPerCell, this.codFunCell, this.apellidosCell, this.marcarCell, this.entradaCell, this.minEntradaCell, this.salidaCell, this.minSalidaCell, this.fechaHoraCell });
+			this.detailRow.Cells.AddRange(new XRTableCell[] { this.codPerCell, this.codFunCell, this.apellidosCell, this.fechaHoraCell, this.marcarCell, this.entradaCell, this.minEntradaCell, this.salidaCell, this.minSalidaCell });
 			this.detailRow.Dpi = 96F;
 			this.detailRow.Name = "tbl1Detail";
 			this.detailRow.Weight = 1.0416666702659811D;
@@ -672,6 +672,7 @@ namespace AppRep
 			this.totalFuncionariosCell.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
 			this.totalFuncionariosCell.StylePriority.UseFont = false;
 			this.totalFuncionariosCell.StylePriority.UseTextAlignment = false;
+			xrSummary20.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
 			xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.totalFuncionariosCell.Summary = xrSummary20;
 			this.totalFuncionariosCell.Text = "lbl_totfun";

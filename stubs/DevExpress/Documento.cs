@@ -27,7 +27,8 @@ namespace DevExpress.XtraReports.UI
     {
         /// <summary>
         /// Prints the bands onto the page: header bands once, a group header at each change of its group
-        /// fields, the detail band once per row, then the detail reports over their own rows, then the footers.
+        /// fields, after the footers of its level for the group that ended, the detail band once per row, then
+        /// the detail reports over their own rows, then the footers (the last groups' among them).
         /// </summary>
         internal void ImprimirBandas(Page pagina)
         {
@@ -39,6 +40,7 @@ namespace DevExpress.XtraReports.UI
             foreach (Band banda in Bands.Where(b => !(b is DetailBand || b is XtraReportBase || EsPie(b) || EsGrupo(b))))
                 ImprimirBanda(banda, pagina);
             var claves = new Dictionary<Band, string>();
+            object ultima = null;
             foreach (object fila in filas)
             {
                 FilaActual = fila;
@@ -46,11 +48,19 @@ namespace DevExpress.XtraReports.UI
                 {
                     string clave = string.Join("\n", grupo.GroupFields.Select(g => GetCurrentColumnValue(g.FieldName)));
                     if (!claves.TryGetValue(grupo, out string anterior) || anterior != clave)
+                    {
+                        // The group that ended prints its footers on its last row.
+                        FilaActual = ultima;
+                        foreach (GroupFooterBand pie in Bands.OfType<GroupFooterBand>().Where(p => anterior != null && p.Level == grupo.Level))
+                            ImprimirBanda(pie, pagina);
+                        FilaActual = fila;
                         ImprimirBanda(grupo, pagina);
+                    }
                     claves[grupo] = clave;
                 }
                 foreach (DetailBand detalle in Bands.OfType<DetailBand>())
                     ImprimirBanda(detalle, pagina);
+                ultima = fila;
             }
             foreach (DetailReportBand informe in Bands.OfType<DetailReportBand>())
                 if (informe.Visible && !informe.Cancelado())

@@ -21,7 +21,7 @@ namespace DevExpress.XtraReports.UI
 
     public enum GroupUnion { WithFirstDetail }
 
-    public enum SummaryFunc { RecordNumber }
+    public enum SummaryFunc { Sum, Count, RecordNumber }
 
     public enum SummaryRunning { Group, Report }
 
@@ -159,7 +159,10 @@ namespace DevExpress.XtraReports.UI
 
     public class PageFooterBand : Band { }
 
-    public class GroupFooterBand : Band { }
+    public class GroupFooterBand : Band
+    {
+        public int Level { get; set; }
+    }
 
     public class GroupHeaderBand : Band
     {
