@@ -111,7 +111,7 @@ namespace AppRep
             cellTipoEvento.StylePriority.UseTextAlignment = false;
             cellTipoEvento.Text = "TipoEvento";
             cellTipoEvento.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            cellTipoEvento.TextFormatString = "{0}d";
+            cellTipoEvento.TextFormatString = "{0}";
             cellTipoEvento.Weight = 94.20833520889282D;
             // 
             // cellTipoUsuario
@@ -126,7 +126,7 @@ namespace AppRep
             cellTipoUsuario.StylePriority.UseTextAlignment = false;
             cellTipoUsuario.Text = "TipoUsuario";
             cellTipoUsuario.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            cellTipoUsuario.TextFormatString = "{0}d";
+            cellTipoUsuario.TextFormatString = "{0}";
             cellTipoUsuario.Weight = 94.20833520889283D;
             // 
             // cellLectora
