@@ -756,7 +756,7 @@ namespace AppRep {
 			this.modifiedDateLabel.StylePriority.UseTextAlignment = false;
 			this.modifiedDateLabel.Text = "xrLabel6";
 			this.modifiedDateLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-			this.modifiedDateLabel.TextFormatString = "{0:d/m/yyyy}";
+			this.modifiedDateLabel.TextFormatString = "{0:d/M/yyyy}";
 			// 
 			// observationsLabel
 			// 
