@@ -3,8 +3,8 @@ namespace AppEnt
     public class ENTGetAgendaDetalleDiaNuevo_Result
     {
         public string Alumno { get; set; }
-        public string autoasistencia { get; set; }
-        public string autoevaluacion { get; set; }
+        public decimal autoasistencia { get; set; }
+        public decimal autoevaluacion { get; set; }
         public string CalPrimerDia { get; set; }
         public string CalPrimerDiaActual { get; set; }
         public string CalPrimerDiaJustificacion { get; set; }
@@ -24,10 +24,10 @@ namespace AppEnt
         public string Table_cCodigoCursoEsIglesi { get; set; }
         public string Table_iCursoID { get; set; }
         public string Table_iEstudianteID { get; set; }
-        public string Table_nAusencia { get; set; }
+        public int Table_nAusencia { get; set; }
         public string Table_nCursos_UE { get; set; }
         public string Table_nDeudaVencida { get; set; }
-        public string Table_nFaltas { get; set; }
+        public int Table_nFaltas { get; set; }
         public string Table_nIFCuotas { get; set; }
         public string Table_nIICuotas { get; set; }
         public string Table_nIVCuotas { get; set; }

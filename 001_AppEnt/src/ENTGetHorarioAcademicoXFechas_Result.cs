@@ -1,3 +1,5 @@
+using System;
+
 namespace AppEnt
 {
     public class ENTGetHorarioAcademicoXFechas_Result
@@ -7,14 +9,14 @@ namespace AppEnt
         public string codfun { get; set; }
         public string codper { get; set; }
         public string Depto { get; set; }
-        public string entrada { get; set; }
-        public string entradamin { get; set; }
-        public string FechaEntrada { get; set; }
+        public DateTime entrada { get; set; }
+        public int entradamin { get; set; }
+        public DateTime FechaEntrada { get; set; }
         public string fechahora { get; set; }
-        public string FechaSalida { get; set; }
-        public string marcar { get; set; }
-        public string salida { get; set; }
-        public string salidamin { get; set; }
+        public DateTime FechaSalida { get; set; }
+        public DateTime marcar { get; set; }
+        public DateTime salida { get; set; }
+        public int salidamin { get; set; }
         public string suplenteent { get; set; }
         public string suplentesal { get; set; }
     }

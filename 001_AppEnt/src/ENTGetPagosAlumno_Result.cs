@@ -4,7 +4,7 @@ namespace AppEnt
     {
         public string NUM_MONTO { get; set; }
         public string NUM_MONTO_TOTAL { get; set; }
-        public string NUM_ORDEN_COBRANZA { get; set; }
+        public int NUM_ORDEN_COBRANZA { get; set; }
         public int RowNum { get; set; }
         public string TXT_BANCO { get; set; }
         public string TXT_CODIGO_ALUMNO { get; set; }

@@ -1,3 +1,5 @@
+using System;
+
 namespace AppEnt
 {
     public class ENTGetPracticaCampo_Result
@@ -8,7 +10,7 @@ namespace AppEnt
         public string CANTIDAD { get; set; }
         public string FAMILIA { get; set; }
         public string Farmer { get; set; }
-        public string Fecha { get; set; }
+        public DateTime Fecha { get; set; }
         public string Finca { get; set; }
         public string Hectareage { get; set; }
         public string LabEndTime { get; set; }
@@ -51,9 +53,9 @@ namespace AppEnt
         public string TIPOCOND { get; set; }
         public string TipoLabor { get; set; }
         public string TotalBruto { get; set; }
-        public string TotalBrutoNeto { get; set; }
+        public decimal TotalBrutoNeto { get; set; }
         public string TotalBrutoPlant { get; set; }
-        public string TotalCodigo { get; set; }
+        public int TotalCodigo { get; set; }
         public string Turno { get; set; }
         public string Worker { get; set; }
     }

@@ -1,3 +1,5 @@
+using System;
+
 namespace AppEnt
 {
     public class EntImpresionComprobante
@@ -5,7 +7,7 @@ namespace AppEnt
         public string CANTIDAD { get; set; }
         public string ccau_creado_por { get; set; }
         public string ccau_documento { get; set; }
-        public string ccau_us_moddt { get; set; }
+        public DateTime ccau_us_moddt { get; set; }
         public string CLIENTE { get; set; }
         public string DESCRIPCION { get; set; }
         public string DESTINO { get; set; }
@@ -18,20 +20,20 @@ namespace AppEnt
         public string eordp_observaciones { get; set; }
         public string FECHA_BM { get; set; }
         public string FECHA_MERMA { get; set; }
-        public string IMPORTE { get; set; }
+        public decimal IMPORTE { get; set; }
         public string IMPORTE_NETO { get; set; }
-        public string IMPORTE_TOTAL { get; set; }
+        public decimal IMPORTE_TOTAL { get; set; }
         public string KILOS_MERMA { get; set; }
         public string KILOS_TOTAL { get; set; }
         public string LEYENDA_PIE { get; set; }
         public string MOTIVO { get; set; }
-        public string NUMERO_BM { get; set; }
+        public decimal NUMERO_BM { get; set; }
         public string NUMERO_COMPROBANTE { get; set; }
         public string ORDEN_CARGA { get; set; }
         public string ordp_fecha { get; set; }
         public string prov_ccuenta { get; set; }
-        public string prov_nimporte { get; set; }
+        public decimal prov_nimporte { get; set; }
         public string PUNTO_VENTA { get; set; }
-        public string TRANSPORTE { get; set; }
+        public decimal TRANSPORTE { get; set; }
     }
 }
