@@ -89,7 +89,7 @@ namespace DevExpress.XtraReports.UI
         {
             foreach (ExpressionBinding enlace in control.ExpressionBindings.Where(e => e.PropertyName == "Text"))
             {
-                Match campo = Regex.Match(enlace.Expression ?? "", @"^\[([^\[\]]+)\]$");
+                Match campo = Regex.Match((enlace.Expression ?? "").Trim(), @"^\[([^\[\]]+)\]$");
                 if (!campo.Success)
                     continue;
                 object valor = GetCurrentColumnValue(campo.Groups[1].Value);
