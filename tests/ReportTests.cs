@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -66,8 +67,7 @@ namespace Tests
             ConstructorInfo ctor = Constructor(Tipo(nombre));
             var reporte = (XtraReport)ctor.Invoke(Argumentos(ctor));
             // The rows' type is the one the report's data sources name; a report that names none takes plain rows.
-            Type entidad = new[] { reporte.DataSource }.Concat(Campos(reporte))
-                .Select(o => (o as IComponent)?.GetType().GetProperty("DataSource")?.GetValue(o)).OfType<Type>().FirstOrDefault();
+            Type entidad = Entidad(reporte);
             IList filas = entidad != null ? Filas(entidad, 2)
                 : Enumerable.Range(1, 2).Select(n => new { DbNombre = "DbNombre" + n, DbDosis = "DbDosis" + n }).ToList();
             // Through the report's own ObjectDataSource where it has one, so the detail reports over it get the rows too.
@@ -91,6 +91,44 @@ namespace Tests
                 string vistas = string.Concat(dueño.Where(b => b.Text != "").Select(b => b.Text.Contains(campo + "2") ? 2 : b.Text.Contains(campo + "1") ? 1 : 0));
                 Assert.Contains(vistas, new[] { "", "1", "2", "12" });
             }
+        }
+
+        [Theory]
+        [InlineData(typeof(XtraRepPracticasCampoConsolidado), "PREGUNTA1", "¿Riega?", "xrCrossTabCell81", "¿Riega?")]
+        [InlineData(typeof(XtraRepEntradaSalidaUsuario), "TipoEvento", "ENTRADA", "cellTipoEvento", "ENTRADA")]
+        [InlineData(typeof(XtraComprobanteEgresos), "ccau_us_moddt", "2024-03-05 10:45", "xrLabel8", "5/3/2024")]
+        [InlineData(typeof(XtraCNTLibroDiario), "NUM", "7", "xrTableCell8", "0007")]
+        public void CadaValorSeImprimeEnElFormatoDeSuControl(Type tipo, string campo, string valor, string control, string esperado)
+        {
+            ConstructorInfo ctor = Constructor(tipo);
+            var reporte = (XtraReport)ctor.Invoke(Argumentos(ctor));
+            IList filas = Filas(Entidad(reporte), 2);
+            foreach (object fila in filas)
+            {
+                PropertyInfo propiedad = fila.GetType().GetProperty(campo);
+                propiedad.SetValue(fila, Convert.ChangeType(valor, propiedad.PropertyType, CultureInfo.InvariantCulture));
+            }
+            reporte.DataSource = filas;
+
+            reporte.CreateDocument();
+
+            Assert.Equal(esperado, Bricks(reporte).Where(b => ((XRControl)b.BrickOwner).Name == control).Select(b => b.Text).Distinct().Single());
+        }
+
+        [Fact]
+        public void LaListaDeDocentes_ImprimeCadaValorBajoSuTitulo_YCuentaElPersonal()
+        {
+            var reporte = new XtraRepEntradaSalidaListaDocente(Sesion) { DataSource = new List<ENTGetHorarioAcademicoXFechas_Result> {
+                new ENTGetHorarioAcademicoXFechas_Result { fechahora = "05/03 08:00", entradamin = 5 } } };
+            XRTableRow Fila(string nombre) => (XRTableRow)reporte.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
+            string[] Textos(XRTableRow fila) => Bricks(reporte).Where(b => fila.Cells.Contains(b.BrickOwner)).Select(b => b.Text).ToArray();
+
+            reporte.CreateDocument();
+
+            string[] titulos = Textos(Fila("headerRow")), valores = Textos(Fila("detailRow"));
+            Assert.Equal("05/03 08:00", valores[Array.IndexOf(titulos, "FECHA/HORA")]);
+            Assert.Equal("5 Min.", valores[Array.IndexOf(titulos, "MIN. ENTRADA")]);
+            Assert.Equal(SummaryFunc.Count, Fila("footerRow").Cells.Single().Summary.Func);
         }
 
         [Fact]
@@ -201,6 +239,9 @@ namespace Tests
 
         static object[] Argumentos(ConstructorInfo ctor) => ctor.GetParameters()
             .Select(p => p.ParameterType == typeof(AppSession) ? Sesion : Activator.CreateInstance(p.ParameterType)).ToArray();
+
+        static Type Entidad(XtraReport reporte) => new[] { reporte.DataSource }.Concat(Campos(reporte))
+            .Select(o => (o as IComponent)?.GetType().GetProperty("DataSource")?.GetValue(o)).OfType<Type>().FirstOrDefault();
 
         static IEnumerable<object> Campos(XtraReport reporte) =>
             reporte.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(reporte));
