@@ -49,8 +49,8 @@ class Program
 
         // AppRep: a payment receipt built on two rows, as the host prints it; one brick per printed control.
         var recibo = new XtraComprobanteEgresos(sesion) { DataSource = new List<EntImpresionComprobante> {
-            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Útiles", prov_nimporte = 120.00m },
-            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Textos", prov_nimporte = 80.50m } } };
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Útiles", prov_nimporte = 120.00m, ccau_us_moddt = new DateTime(2024, 3, 5) },
+            new EntImpresionComprobante { ecoe_razonsocial = "Instituto Andino", eordp_nombreproveedor = "Librería Lima", prov_ccuenta = "Textos", prov_nimporte = 80.50m, ccau_us_moddt = new DateTime(2024, 3, 5) } } };
         recibo.CreateDocument();
         foreach (VisualBrick brick in recibo.Pages[0].InnerBricks)
             Console.WriteLine("{0}: {1}", ((XRControl)brick.BrickOwner).Name, brick.Text);
