@@ -84,15 +84,16 @@ namespace DevExpress.XtraReports.UI
                 ImprimirControl(control, pagina);
         }
 
-        /// <summary>Sets the Text of each control bound by a plain "[Field]" expression to that field's value.</summary>
+        /// <summary>Sets the Text of each control bound by a plain "[Field]" expression (or a path) to that field's value.</summary>
         void Enlazar(XRControl control)
         {
             foreach (ExpressionBinding enlace in control.ExpressionBindings.Where(e => e.PropertyName == "Text"))
             {
-                Match campo = Regex.Match((enlace.Expression ?? "").Trim(), @"^\[([^\[\]]+)\]$");
-                if (!campo.Success)
+                // "[Field]", or a path into a row's lists such as "[AlmArt][0].[Ara_Des]".
+                string expresion = (enlace.Expression ?? "").Trim();
+                if (!Regex.IsMatch(expresion, @"^\[[^\[\]]+\](\[\d+\]\.\[[^\[\]]+\])*$"))
                     continue;
-                object valor = GetCurrentColumnValue(campo.Groups[1].Value);
+                object valor = GetCurrentColumnValue(string.Join(".", Regex.Matches(expresion, @"\[([^\[\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value)));
                 control.Text = string.Format(string.IsNullOrEmpty(control.TextFormatString) ? "{0}" : control.TextFormatString, valor);
                 if (control is XRLabel etiqueta)
                     etiqueta.Value = valor;

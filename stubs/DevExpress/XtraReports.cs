@@ -2,6 +2,7 @@
 // List-based collections that keep what the reports' designers set, the report events the reports
 // subscribe to, and FindControl over the control tree. Nothing is drawn or laid out.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -194,6 +195,11 @@ namespace DevExpress.XtraReports.UI
             object valor = FilaActual;
             foreach (string parte in columnName.Split('.'))
             {
+                if (valor is IList lista && int.TryParse(parte, out int indice))
+                {
+                    valor = indice < lista.Count ? lista[indice] : null;
+                    continue;
+                }
                 PropertyDescriptor propiedad = valor == null ? null : TypeDescriptor.GetProperties(valor).Find(parte, false);
                 valor = propiedad?.GetValue(valor);
             }
