@@ -78,9 +78,7 @@ namespace CPE {
                 xml = xml + "<cbc:Name><![CDATA[" + comprobante.NOMBRE_COMERCIAL_EMPRESA + "]]></cbc:Name>";
                 xml = xml + "</cac:PartyName>";
                 xml = xml + "<cac:PartyLegalEntity>";
-                // RegistrationName is not wrapped in CDATA, unlike the trade name above it. A
-                // company name containing '&' or '<' therefore reaches LoadXml as raw markup.
-                xml = xml + "<cbc:RegistrationName>" + comprobante.RAZON_SOCIAL_EMPRESA + "</cbc:RegistrationName>";
+                xml = xml + "<cbc:RegistrationName><![CDATA[" + comprobante.RAZON_SOCIAL_EMPRESA + "]]></cbc:RegistrationName>";
                 xml = xml + "</cac:PartyLegalEntity>";
                 xml = xml + "</cac:Party>";
                 xml = xml + "</cac:AccountingSupplierParty>";
@@ -267,7 +265,7 @@ namespace CPE {
                         // Math.Round with two decimals uses banker's rounding by default, so 2.345
                         // becomes 2.34 and 2.355 becomes 2.36. This is the only price that is
                         // rounded here. Other branches write PRECIO as given.
-                        xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + Math.Round(System.Convert.ToDecimal(comprobante.detalle[i].PRECIO_SIN_IMPUESTO), 2).ToString() + "</cbc:PriceAmount>";
+                        xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + Math.Round(System.Convert.ToDecimal(comprobante.detalle[i].PRECIO), 2).ToString() + "</cbc:PriceAmount>";
                         xml = xml + "<cbc:PriceTypeCode>" + comprobante.detalle[i].PRECIO_TIPO_CODIGO + "</cbc:PriceTypeCode>";
                         xml = xml + "</cac:AlternativeConditionPrice>";
                         xml = xml + "</cac:PricingReference>";
@@ -319,7 +317,7 @@ namespace CPE {
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";
-                        xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount>";
+                        xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount>";
                         xml = xml + "</cac:Price>";
                         xml = xml + "</cac:CreditNoteLine>";
                     } else if (comprobante.detalle[i].COD_TIPO_OPERACION == "20") {
