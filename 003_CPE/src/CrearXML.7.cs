@@ -162,7 +162,7 @@ namespace CPE
 
                         // This one string closes the line's TaxTotal and opens Item, so the
                         // conditional blocks after it go inside Item.
-                        Documento += "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IMPORTE.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IGV.ToString() + "</cbc:TaxAmount><cac:TaxCategory><cbc:Percent>" + comprobante.POR_IGV.ToString() + "</cbc:Percent><cac:TaxScheme><cbc:ID>" + comprobante.detalle[x].COD_TIPO_OPERACION + "</cbc:ID><cbc:Name>IGV</cbc:Name><cbc:TaxTypeCode>VAT</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal></cac:TaxTotal><cac:Item><cbc:Description><![CDATA[" + comprobante.detalle[x].DESCRIPCION + "]]></cbc:Description><cac:SellersItemIdentification><cbc:ID><![CDATA[" + comprobante.detalle[x].CODIGO + "]]></cbc:ID></cac:SellersItemIdentification>";
+                        Documento += "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IMPORTE.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IGV.ToString() + "</cbc:TaxAmount><cac:TaxCategory><cbc:Percent>" + comprobante.POR_IGV.ToString() + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[x].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cac:TaxScheme><cbc:ID>1000</cbc:ID><cbc:Name>IGV</cbc:Name><cbc:TaxTypeCode>VAT</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal></cac:TaxTotal><cac:Item><cbc:Description><![CDATA[" + comprobante.detalle[x].DESCRIPCION + "]]></cbc:Description><cac:SellersItemIdentification><cbc:ID><![CDATA[" + comprobante.detalle[x].CODIGO + "]]></cbc:ID></cac:SellersItemIdentification>";
 
                         // The classification is skipped only for an exact empty string. A null
                         // value passes the test and is written as an empty code.
@@ -179,7 +179,7 @@ namespace CPE
 
                         }
 
-                        Documento += "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].PRECIO.ToString() + "</cbc:PriceAmount></cac:Price></cac:DebitNoteLine>";
+                        Documento += "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].PRECIO_SIN_IMPUESTO.ToString() + "</cbc:PriceAmount></cac:Price></cac:DebitNoteLine>";
 
                     }
                     else if (comprobante.detalle[x].COD_TIPO_OPERACION == "20")
@@ -194,8 +194,8 @@ namespace CPE
                             Documento += "<cac:TaxSubtotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IMPORTE_BP.ToString() + "</cbc:TaxAmount><cbc:BaseUnitMeasure unitCode=\"" + comprobante.detalle[x].UNIDAD_MEDIDA + "\">" + Convert.ToDecimal(comprobante.detalle[x].CANTIDAD).ToString("0.00") + "</cbc:BaseUnitMeasure><cbc:PerUnitAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IMPUESTO_BP.ToString() + "</cbc:PerUnitAmount></cac:TaxSubtotal>";
                         }
 
-                        // Lines that are not "10" state their operation code as
-                        // TaxExemptionReasonCode, with no TaxScheme or Percent.
+                        // Like "10", the line states its operation code as TaxExemptionReasonCode,
+                        // but with no TaxScheme or Percent.
                         Documento += "<cac:TaxSubtotal><cbc:TaxableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[x].IMPORTE.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount><cac:TaxCategory><cbc:TaxExemptionReasonCode>" + comprobante.detalle[x].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode></cac:TaxCategory></cac:TaxSubtotal>";
 
                         // The ISC subtotal comes after the exempt one. It reuses the operation
