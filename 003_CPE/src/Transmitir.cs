@@ -153,8 +153,7 @@ namespace CPE
                     break;
             }
             // With no default, an unmatched reason keeps the code and text from an earlier call.
-            // The codes are taken as they stand: both enDescuentoGlobal and enBonificacion map to
-            // "08".
+            // The codes are catalogue 09's, "01" to "09" in the enum's order.
             switch (_MotivoNotaCredito)
             {
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionOperacion:
@@ -162,7 +161,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "ANULACION DE LA OPERACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionPorErrorEnElRuc:
-                    CodMotivoNotaCredito = "06";
+                    CodMotivoNotaCredito = "02";
                     DescriMotivoNotaCredito = "ANULACION POR ERROR EN EL RUC";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enCorrecionPorErrorEnLaDescripcion:
@@ -170,15 +169,15 @@ namespace CPE
                     DescriMotivoNotaCredito = "CORRECCION POR ERROR EN LA DESCRIPCION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoGlobal:
-                    CodMotivoNotaCredito = "08";
+                    CodMotivoNotaCredito = "04";
                     DescriMotivoNotaCredito = "DESCUENTO GLOBAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoPorItem:
-                    CodMotivoNotaCredito = "09";
+                    CodMotivoNotaCredito = "05";
                     DescriMotivoNotaCredito = "DESCUENTO POR ITEM";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionTotal:
-                    CodMotivoNotaCredito = "11";
+                    CodMotivoNotaCredito = "06";
                     DescriMotivoNotaCredito = "DEVOLUCION TOTAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionPorItem:
@@ -190,7 +189,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "BONIFICACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDisminucionEnElValor:
-                    CodMotivoNotaCredito = "10";
+                    CodMotivoNotaCredito = "09";
                     DescriMotivoNotaCredito = "DISMINUCION EN EL VALOR";
                     break;
             }
@@ -552,7 +551,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "ANULACION DE LA OPERACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionPorErrorEnElRuc:
-                    CodMotivoNotaCredito = "06";
+                    CodMotivoNotaCredito = "02";
                     DescriMotivoNotaCredito = "ANULACION POR ERROR EN EL RUC";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enCorrecionPorErrorEnLaDescripcion:
@@ -560,15 +559,15 @@ namespace CPE
                     DescriMotivoNotaCredito = "CORRECCION POR ERROR EN LA DESCRIPCION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoGlobal:
-                    CodMotivoNotaCredito = "08";
+                    CodMotivoNotaCredito = "04";
                     DescriMotivoNotaCredito = "DESCUENTO GLOBAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoPorItem:
-                    CodMotivoNotaCredito = "09";
+                    CodMotivoNotaCredito = "05";
                     DescriMotivoNotaCredito = "DESCUENTO POR ITEM";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionTotal:
-                    CodMotivoNotaCredito = "11";
+                    CodMotivoNotaCredito = "06";
                     DescriMotivoNotaCredito = "DEVOLUCION TOTAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionPorItem:
@@ -580,7 +579,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "BONIFICACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDisminucionEnElValor:
-                    CodMotivoNotaCredito = "10";
+                    CodMotivoNotaCredito = "09";
                     DescriMotivoNotaCredito = "DISMINUCION EN EL VALOR";
                     break;
             }
