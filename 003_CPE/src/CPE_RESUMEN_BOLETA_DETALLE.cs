@@ -2,7 +2,7 @@ using System;
 
 namespace CPE {
 	/// <summary>
-	/// One document in a daily summary; STATU "1" adds it, "2" voids it.
+	/// One document in a daily summary; STATU "1" adds it, "3" voids it.
 	/// </summary>
 	public class CPE_RESUMEN_BOLETA_DETALLE {
 		public CPE_RESUMEN_BOLETA_DETALLE() { }

@@ -990,7 +990,7 @@ namespace CPE
 
         /// <summary>
         /// Voids a boleta through a daily summary ("RC") rather than a voiding communication. The
-        /// line is fixed to type "03" with status "2", marking it voided.
+        /// line is fixed to type "03" with status "3", marking it voided.
         /// </summary>
         public CPE_RTA mpBajaBoleta(
             Enumeraciones.TipoProceso _TipoProceso,
@@ -1100,7 +1100,7 @@ namespace CPE
             detalle.NRO_DOCUMENTO = _DatosDocumento.NroDocumentoCliente;
             detalle.TIPO_COMPROBANTE_REF = String.Empty;
             detalle.NRO_COMPROBANTE_REF = String.Empty;
-            detalle.STATU = "2"; // Anulado
+            detalle.STATU = "3"; // Anulado
             detalle.COD_MONEDA = CodMoneda;
             detalle.EXPORTACION = 0;
             detalle.GRATUITAS = 0;
@@ -1253,7 +1253,7 @@ namespace CPE
 
         /// <summary>
         /// Voids a credit note linked to boletas through a daily summary, as type "07" with status
-        /// "2". tipoDocumentoIDAnulado is accepted but not read.
+        /// "3". tipoDocumentoIDAnulado is accepted but not read.
         /// </summary>
         public CPE_RTA mpBajaNotaCreditoBoleta(
             Enumeraciones.TipoProceso _TipoProceso,
@@ -1363,7 +1363,7 @@ namespace CPE
             detalle.NRO_DOCUMENTO = _DatosDocumento.NroDocumentoCliente;
             detalle.TIPO_COMPROBANTE_REF = String.Empty;
             detalle.NRO_COMPROBANTE_REF = String.Empty;
-            detalle.STATU = "2"; // Anulado
+            detalle.STATU = "3"; // Anulado
             detalle.COD_MONEDA = CodMoneda;
             detalle.EXPORTACION = 0;
             detalle.GRATUITAS = 0;
