@@ -174,7 +174,7 @@ namespace CPE
                                        "<cac:TaxSubtotal>" +
                                            "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ISC.ToString() + "</cbc:TaxAmount>" +
                                            "<cac:TaxCategory>" +
-                                              "<cac:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cac:TaxExemptionReasonCode>" +
+                                              "<cbc:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cbc:TaxExemptionReasonCode>" +
                                                "<cac:TaxScheme>" +
                                                    "<cbc:ID>2000</cbc:ID>" +
                                                    "<cbc:Name>ISC</cbc:Name>" +
@@ -208,7 +208,7 @@ namespace CPE
                                       "<cac:TaxSubtotal>" +
                                          "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].IGV.ToString() + "</cbc:TaxAmount>" +
                                          "<cac:TaxCategory>" +
-                                            "<cac:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cac:TaxExemptionReasonCode>" +
+                                            "<cbc:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cbc:TaxExemptionReasonCode>" +
                                             "<cac:TaxScheme>" +
                                                 "<cbc:ID>1000</cbc:ID>" +
                                                 "<cbc:Name>IGV</cbc:Name>" +
