@@ -1969,7 +1969,7 @@ namespace CPE
             }
             else if (numero < 1000000000000)
             {
-                literal = Convertir(Math.Truncate(numero / 1000000)) + " MILLONES ";
+                literal = Convertir(Math.Truncate(numero / 1000000)) + " MILLONES";
                 if ((numero - Math.Truncate(numero / 1000000) * 1000000) > 0)
                 {
                     literal = literal + " " + Convertir(numero - Math.Truncate(numero / 1000000) * 1000000);
