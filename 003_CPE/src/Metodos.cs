@@ -37,9 +37,8 @@ namespace CPE
             pdf.Options = 0;
             pdf.ErrorLevel = 8;
 
-            // Fields are joined with '|' in a fixed order; the first four are fixed text, so every
-            // barcode carries the same issuer, type, series and number whatever the input holds.
-            qrFactura = "20000000001" + "|" + "01" + "|" + "F013" + "|" + "9465" +
+            // Fields are joined with '|' in a fixed order: issuer, type, series, number, then the rest.
+            qrFactura = obj["C1NumeroDocumentoEmisor"] + "|" + obj["C2TipoComprobante"] + "|" + obj["C3Serie"] + "|" + obj["C4Numero"] +
                         "|" + numDocAdqui + "|" + IgvText + "|" + monto + "|" +
                         fechaEmision;
 
