@@ -25,7 +25,7 @@ namespace Tests
             Directory.CreateDirectory(carpeta);
             empresa = new DATOSEMPRESA
             {
-                NroDocumentoEmpresa = "20100000001", TipoDocumentoEmpresa = TipoDocumentoClienteEmpresa.enRUC, RazonSocialEmpresa = "INSTITUTO SAC",
+                NroDocumentoEmpresa = "20100000001", TipoDocumentoEmpresa = TipoDocumentoClienteEmpresa.enRUC, RazonSocialEmpresa = "INSTITUTO R&M SAC",
                 PasswordFirmaDigital = "prueba", XERT_RUTA_FIRMA = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "prueba.pfx"),
                 XERT_RUTA_PRODUCCION = carpeta, XERT_SUNAT_URL_PRUEBA = "http://localhost:9/"
             };
@@ -33,7 +33,7 @@ namespace Tests
 
         public void Dispose() => Directory.Delete(carpeta, true);
 
-        CPE_RTA Emitir(bool enviar, TipoDocumento doc, TipoAfectacionDocumentoIGV afectacion = TipoAfectacionDocumentoIGV.enAfectoIGV)
+        CPE_RTA Emitir(bool enviar, TipoDocumento doc, TipoAfectacionDocumentoIGV afectacion = TipoAfectacionDocumentoIGV.enAfectoIGV, MotivoNotaCreditoNotaDebito motivo = MotivoNotaCreditoNotaDebito.enAnulacionOperacion)
         {
             var cliente = new DATOSCLIENTE { NroDocumentoCliente = "10400000001", RazonSocialCliente = "CLIENTE EIRL", TipoDocumentoCliente = TipoDocumentoClienteEmpresa.enRUC };
             var lineas = new List<CPE_DETALLE>
@@ -44,9 +44,9 @@ namespace Tests
             var t = new Transmitir();
             return enviar
                 ? t.mpTramsmitir(TipoProceso.enPrueba, TipoPeracion.en0101, afectacion, 200, 18, 36, 0, 0, 236, 0, "", null, "", "", "", "F001", "25", Fecha, Fecha, doc, TipoMoneda.enSol, "",
-                    TipoComprobanteNotaCreditoDebito.enFactura, "F001-20", MotivoNotaCreditoNotaDebito.enAnulacionOperacion, cliente, empresa, lineas)
+                    TipoComprobanteNotaCreditoDebito.enFactura, "F001-20", motivo, cliente, empresa, lineas)
                 : t.mpTramsmitirXML(TipoProceso.enPrueba, TipoPeracion.en0101, afectacion, 200, 18, 36, 0, 0, 236, 0, "", null, "", "", "", "F001", "25", Fecha, Fecha, doc, TipoMoneda.enSol, "",
-                    TipoComprobanteNotaCreditoDebito.enFactura, "F001-20", MotivoNotaCreditoNotaDebito.enAnulacionOperacion, cliente, empresa, lineas);
+                    TipoComprobanteNotaCreditoDebito.enFactura, "F001-20", motivo, cliente, empresa, lineas);
         }
 
         static string Valor(XContainer xml, params XName[] camino) =>
@@ -65,17 +65,27 @@ namespace Tests
             Assert.Equal("36", Valor(xml, cac + "TaxTotal", cbc + "TaxAmount"));
             Assert.Equal("236", Valor(xml, cac + "LegalMonetaryTotal", cbc + "PayableAmount"));
             Assert.Equal("DOSCIENTOS TREINTA Y SEIS CON 00/100 SOLES", Valor(xml, cbc + "Note"));
+
+            var bolsas = new CPE.CPE { detalle = new[] { "20", "30", "40", "17" }.Select(c => new CPE_DETALLE { COD_TIPO_OPERACION = c, FLG_ICBPER = 1, IMPUESTO_BP = 0.5m, PRECIO = 118 }).ToList() };
+            new CrearXML().CPE1(bolsas, "bolsas", carpeta);
+            Assert.Equal("0.5 0.5 0.5 0.5", string.Join(" ", XDocument.Load(carpeta + "bolsas.xml").Descendants(cbc + "PerUnitAmount").Select(e => e.Value)));
         }
 
         [Theory]
-        [InlineData(TipoDocumento.enNOTACREDITO)]
-        [InlineData(TipoDocumento.enNOTADEBITO)]
-        public void Trabajo2_NotaXml_LlevaMotivoYDocumentoModificado(TipoDocumento doc)
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enAnulacionOperacion, "01 ANULACION DE LA OPERACION")]
+        [InlineData(TipoDocumento.enNOTADEBITO, MotivoNotaCreditoNotaDebito.enAnulacionOperacion, "01 ANULACION DE LA OPERACION")]
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enAnulacionPorErrorEnElRuc, "02 ANULACION POR ERROR EN EL RUC")]
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDescuentoGlobal, "04 DESCUENTO GLOBAL")]
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDescuentoPorItem, "05 DESCUENTO POR ITEM")]
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDevolucionTotal, "06 DEVOLUCION TOTAL")]
+        [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDisminucionEnElValor, "09 DISMINUCION EN EL VALOR")]
+        public void Trabajo2_NotaXml_LlevaMotivoYDocumentoModificado(TipoDocumento doc, MotivoNotaCreditoNotaDebito motivo, string codigoYMotivo)
         {
-            var xml = XDocument.Load(Emitir(false, doc).ruta_archivo);
+            var xml = XDocument.Load(Emitir(false, doc, motivo: motivo).ruta_archivo);
+            var linea = xml.Root.Elements().First(e => e.Name.LocalName.EndsWith("NoteLine"));
 
-            Assert.Equal("01", Valor(xml, cac + "DiscrepancyResponse", cbc + "ResponseCode"));
-            Assert.Equal("ANULACION DE LA OPERACION", Valor(xml, cac + "DiscrepancyResponse", cbc + "Description"));
+            Assert.Equal(codigoYMotivo, Valor(xml, cac + "DiscrepancyResponse", cbc + "ResponseCode") + " " + Valor(xml, cac + "DiscrepancyResponse", cbc + "Description"));
+            Assert.Equal("118 100", Valor(linea, cac + "PricingReference", cac + "AlternativeConditionPrice", cbc + "PriceAmount") + " " + Valor(linea, cac + "Price", cbc + "PriceAmount"));
             Assert.Equal("F001-20", Valor(xml, cac + "BillingReference", cac + "InvoiceDocumentReference", cbc + "ID"));
             Assert.Equal("01", Valor(xml, cac + "BillingReference", cac + "InvoiceDocumentReference", cbc + "DocumentTypeCode"));
         }
@@ -85,8 +95,8 @@ namespace Tests
         {
             var resumen = new CPE_RESUMEN_BOLETA
             {
-                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO SAC", CODIGO = "RC", SERIE = "20240307", SECUENCIA = "1", FECHA_REFERENCIA = "2024-03-06", FECHA_DOCUMENTO = "2024-03-07",
-                detalle = new[] { "B001-1", "B001-2" }.Select((nro, i) => new CPE_RESUMEN_BOLETA_DETALLE { ITEM = i + 1, TIPO_COMPROBANTE = "03", NRO_COMPROBANTE = nro, TIPO_DOCUMENTO = "1", NRO_DOCUMENTO = "40000001", STATU = "1", COD_MONEDA = "PEN", GRAVADA = 100, IGV = 18, TOTAL = 118 }).ToList()
+                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO SAC", TIPO_DOCUMENTO = "6", CODIGO = "RC", SERIE = "20240307", SECUENCIA = "1", FECHA_REFERENCIA = "2024-03-06", FECHA_DOCUMENTO = "2024-03-07",
+                detalle = new[] { "B001-1", "B001-2" }.Select((nro, i) => new CPE_RESUMEN_BOLETA_DETALLE { ITEM = i + 1, TIPO_COMPROBANTE = "03", NRO_COMPROBANTE = nro, TIPO_DOCUMENTO = "1", NRO_DOCUMENTO = "40000001", STATU = "1", COD_MONEDA = "PEN", GRAVADA = 100, IGV = 18, ISC = 1, TOTAL = 118 }).ToList()
             };
             var baja = new CPE_BAJA
             {
@@ -105,7 +115,10 @@ namespace Tests
                 Assert.Equal(archivo.StartsWith("rc") ? "RC-20240307-1" : "RA-20240307-2", Valor(xml, cbc + "ID"));
                 var lineas = xml.Descendants().Where(e => e.Name.LocalName == linea);
                 Assert.Equal(documentos, string.Join(" ", lineas.Select(l => l.Elements().First(e => e.Name.LocalName == campo).Value)));
+                Assert.Equal("ReferenceDate 2024-03-06 IssueDate 2024-03-07", string.Join(" ", xml.Root.Elements().Where(e => e.Name.LocalName.EndsWith("Date")).Select(e => e.Name.LocalName + " " + e.Value)));
+                Assert.Equal("6 INSTITUTO SAC", Valor(xml, cac + "AccountingSupplierParty", cbc + "AdditionalAccountID") + " " + Valor(xml, cac + "AccountingSupplierParty", cac + "Party", cac + "PartyLegalEntity", cbc + "RegistrationName"));
             }
+            Assert.Equal(4, XDocument.Load(carpeta + "rc.xml").Descendants(cbc + "TaxExemptionReasonCode").Count());
         }
 
         [Fact]
@@ -146,10 +159,13 @@ namespace Tests
             Assert.Equal(new[] { ruta + "malo.zip" }, Directory.GetFiles(ruta));
         }
 
-        [Fact]
-        public void Trabajo5_ImporteEnLetras()
+        [Theory]
+        [InlineData("118.50", "CIENTO DIECIOCHO CON 50/100 SOLES")]
+        [InlineData("2300000", "DOS MILLONES TRESCIENTOS MIL CON 00/100 SOLES")]
+        [InlineData("2000000", "DOS MILLONES CON 00/100 SOLES")]
+        public void Trabajo5_ImporteEnLetras(string importe, string letras)
         {
-            Assert.Equal("CIENTO DIECIOCHO CON 50/100 SOLES", Transmitir.mpNumerosAletrasMoneda("118.50"));
+            Assert.Equal(letras, Transmitir.mpNumerosAletrasMoneda(importe));
         }
 
         [Fact]
@@ -158,12 +174,12 @@ namespace Tests
             var metodos = new Metodos();
             metodos.generarPDF147(new Dictionary<string, string>
             {
-                { "C6Igv", "36.00" }, { "C7Total", "236.00" }, { "C8FechaEmision", "2024-03-07" }, { "C11NumeroDocumentoAdquirente", "10400000001" }, { "path_code_qr", carpeta + "qr.png" }
+                { "C1NumeroDocumentoEmisor", "20100000001" }, { "C2TipoComprobante", "03" }, { "C3Serie", "B001" }, { "C4Numero", "25" }, { "C6Igv", "36.00" }, { "C7Total", "236.00" }, { "C8FechaEmision", "2024-03-07" }, { "C11NumeroDocumentoAdquirente", "10400000001" }, { "path_code_qr", carpeta + "qr.png" }
             });
 
             var lector = new BarcodeReader { Options = { PossibleFormats = new[] { BarcodeFormat.PDF_417 }, TryHarder = true } };
             using (var imagen = new Bitmap(carpeta + "qr.png"))
-                Assert.Equal("20000000001|01|F013|9465|10400000001|36.00|236.00|2024-03-07", lector.Decode(imagen)?.Text);
+                Assert.Equal("20100000001|03|B001|25|10400000001|36.00|236.00|2024-03-07", lector.Decode(imagen)?.Text);
             Assert.Equal("CANONARBOLS", metodos.ValidarCaracteresInv("CAÑÓN—ÁRBOL'S"));
         }
 
@@ -173,8 +189,11 @@ namespace Tests
             var documento = new DATOSDOCUMENTO { SerieComprobante = "F001", NumeroComprobante = "25", FechaDocumento = Fecha, FechaEnvio = Fecha, MontoTotal = 236, SubTotal = 200, Igv = 36 };
             var t = new Transmitir();
 
-            Assert.Throws<NotSupportedException>(() => Emitir(true, TipoDocumento.enFACTURA));
-            Assert.True(File.Exists(carpeta + "20100000001-01-F001-25.xml"));
+            Assert.Throws<NotSupportedException>(() => Emitir(true, TipoDocumento.enNOTACREDITO, motivo: MotivoNotaCreditoNotaDebito.enDisminucionEnElValor));
+            Assert.Equal("09", Valor(XDocument.Load(carpeta + "20100000001-07-F001-25.xml"), cac + "DiscrepancyResponse", cbc + "ResponseCode"));
+            Assert.Throws<NotSupportedException>(() => t.mpBajaBoleta(TipoProceso.enPrueba, TipoAfectacionDocumentoIGV.enAfectoIGV, empresa, documento, 3));
+            Assert.Throws<NotSupportedException>(() => t.mpBajaNotaCreditoBoleta(TipoProceso.enPrueba, TipoAfectacionDocumentoIGV.enAfectoIGV, empresa, documento, 4, 1));
+            Assert.Equal("3 3", string.Join(" ", new[] { 3, 4 }.Select(n => XDocument.Load(carpeta + "20100000001-RC-20240307-" + n + ".xml").Descendants(cbc + "ConditionCode").Single().Value)));
             Assert.Throws<NotSupportedException>(() => t.mpTransmitirResumenBoletaBoleta(TipoDocumento.enBOLETA, TipoProceso.enPrueba, TipoAfectacionDocumentoIGV.enAfectoIGV, empresa, documento, 1));
             Assert.Throws<NotSupportedException>(() => t.mpBajaFactura(TipoProceso.enPrueba, empresa, documento, 2));
             Assert.Throws<NotSupportedException>(() => t.mpConsultarTicket(TipoProceso.enPrueba, TipoDocumento.enFACTURA, empresa, Fecha, "1700000000000", 2));
@@ -199,6 +218,7 @@ namespace Tests
         [InlineData(TipoDocumento.enBOLETA, TipoAfectacionDocumentoIGV.enExoneradoIGV, "20", "9997")]
         [InlineData(TipoDocumento.enBOLETA, TipoAfectacionDocumentoIGV.enBoletaInafecta, "30", "9998")]
         [InlineData(TipoDocumento.enNOTACREDITO, TipoAfectacionDocumentoIGV.enFacturaYOtrosDocInafectos, "30", "9998")]
+        [InlineData(TipoDocumento.enNOTADEBITO, TipoAfectacionDocumentoIGV.enAfectoIGV, "10", "1000")]
         public void CadaLinea_LlevaElCodigoYElTributoDeSuAfectacion(TipoDocumento doc, TipoAfectacionDocumentoIGV afectacion, string codigo, string tributo)
         {
             var codigos = XDocument.Load(Emitir(false, doc, afectacion).ruta_archivo).Descendants(cbc + "TaxExemptionReasonCode").ToList();
