@@ -37,7 +37,7 @@ namespace CPE
             pdf.Options = 0;
             pdf.ErrorLevel = 8;
 
-            // Fields are joined with '|' in a fixed order: issuer, type, series, number, then the rest.
+            // Fields are joined with '|' in a fixed order, all taken from the dictionary.
             qrFactura = obj["C1NumeroDocumentoEmisor"] + "|" + obj["C2TipoComprobante"] + "|" + obj["C3Serie"] + "|" + obj["C4Numero"] +
                         "|" + numDocAdqui + "|" + IgvText + "|" + monto + "|" +
                         fechaEmision;
