@@ -153,8 +153,7 @@ namespace CPE
                     break;
             }
             // With no default, an unmatched reason keeps the code and text from an earlier call.
-            // The codes are taken as they stand: both enDescuentoGlobal and enBonificacion map to
-            // "08".
+            // The codes are catalogue 09's, "01" to "09" in the enum's order.
             switch (_MotivoNotaCredito)
             {
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionOperacion:
@@ -162,7 +161,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "ANULACION DE LA OPERACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionPorErrorEnElRuc:
-                    CodMotivoNotaCredito = "06";
+                    CodMotivoNotaCredito = "02";
                     DescriMotivoNotaCredito = "ANULACION POR ERROR EN EL RUC";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enCorrecionPorErrorEnLaDescripcion:
@@ -170,15 +169,15 @@ namespace CPE
                     DescriMotivoNotaCredito = "CORRECCION POR ERROR EN LA DESCRIPCION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoGlobal:
-                    CodMotivoNotaCredito = "08";
+                    CodMotivoNotaCredito = "04";
                     DescriMotivoNotaCredito = "DESCUENTO GLOBAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoPorItem:
-                    CodMotivoNotaCredito = "09";
+                    CodMotivoNotaCredito = "05";
                     DescriMotivoNotaCredito = "DESCUENTO POR ITEM";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionTotal:
-                    CodMotivoNotaCredito = "11";
+                    CodMotivoNotaCredito = "06";
                     DescriMotivoNotaCredito = "DEVOLUCION TOTAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionPorItem:
@@ -190,7 +189,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "BONIFICACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDisminucionEnElValor:
-                    CodMotivoNotaCredito = "10";
+                    CodMotivoNotaCredito = "09";
                     DescriMotivoNotaCredito = "DISMINUCION EN EL VALOR";
                     break;
             }
@@ -552,7 +551,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "ANULACION DE LA OPERACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enAnulacionPorErrorEnElRuc:
-                    CodMotivoNotaCredito = "06";
+                    CodMotivoNotaCredito = "02";
                     DescriMotivoNotaCredito = "ANULACION POR ERROR EN EL RUC";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enCorrecionPorErrorEnLaDescripcion:
@@ -560,15 +559,15 @@ namespace CPE
                     DescriMotivoNotaCredito = "CORRECCION POR ERROR EN LA DESCRIPCION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoGlobal:
-                    CodMotivoNotaCredito = "08";
+                    CodMotivoNotaCredito = "04";
                     DescriMotivoNotaCredito = "DESCUENTO GLOBAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDescuentoPorItem:
-                    CodMotivoNotaCredito = "09";
+                    CodMotivoNotaCredito = "05";
                     DescriMotivoNotaCredito = "DESCUENTO POR ITEM";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionTotal:
-                    CodMotivoNotaCredito = "11";
+                    CodMotivoNotaCredito = "06";
                     DescriMotivoNotaCredito = "DEVOLUCION TOTAL";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionPorItem:
@@ -580,7 +579,7 @@ namespace CPE
                     DescriMotivoNotaCredito = "BONIFICACION";
                     break;
                 case Enumeraciones.MotivoNotaCreditoNotaDebito.enDisminucionEnElValor:
-                    CodMotivoNotaCredito = "10";
+                    CodMotivoNotaCredito = "09";
                     DescriMotivoNotaCredito = "DISMINUCION EN EL VALOR";
                     break;
             }
@@ -991,7 +990,7 @@ namespace CPE
 
         /// <summary>
         /// Voids a boleta through a daily summary ("RC") rather than a voiding communication. The
-        /// line is fixed to type "03" with status "2", marking it voided.
+        /// line is fixed to type "03" with status "3", marking it voided.
         /// </summary>
         public CPE_RTA mpBajaBoleta(
             Enumeraciones.TipoProceso _TipoProceso,
@@ -1101,7 +1100,7 @@ namespace CPE
             detalle.NRO_DOCUMENTO = _DatosDocumento.NroDocumentoCliente;
             detalle.TIPO_COMPROBANTE_REF = String.Empty;
             detalle.NRO_COMPROBANTE_REF = String.Empty;
-            detalle.STATU = "2"; // Anulado
+            detalle.STATU = "3"; // Anulado
             detalle.COD_MONEDA = CodMoneda;
             detalle.EXPORTACION = 0;
             detalle.GRATUITAS = 0;
@@ -1254,7 +1253,7 @@ namespace CPE
 
         /// <summary>
         /// Voids a credit note linked to boletas through a daily summary, as type "07" with status
-        /// "2". tipoDocumentoIDAnulado is accepted but not read.
+        /// "3". tipoDocumentoIDAnulado is accepted but not read.
         /// </summary>
         public CPE_RTA mpBajaNotaCreditoBoleta(
             Enumeraciones.TipoProceso _TipoProceso,
@@ -1364,7 +1363,7 @@ namespace CPE
             detalle.NRO_DOCUMENTO = _DatosDocumento.NroDocumentoCliente;
             detalle.TIPO_COMPROBANTE_REF = String.Empty;
             detalle.NRO_COMPROBANTE_REF = String.Empty;
-            detalle.STATU = "2"; // Anulado
+            detalle.STATU = "3"; // Anulado
             detalle.COD_MONEDA = CodMoneda;
             detalle.EXPORTACION = 0;
             detalle.GRATUITAS = 0;
@@ -1970,7 +1969,7 @@ namespace CPE
             }
             else if (numero < 1000000000000)
             {
-                literal = Convertir(Math.Truncate(numero / 1000000)) + " MILLONES ";
+                literal = Convertir(Math.Truncate(numero / 1000000)) + " MILLONES";
                 if ((numero - Math.Truncate(numero / 1000000) * 1000000) > 0)
                 {
                     literal = literal + " " + Convertir(numero - Math.Truncate(numero / 1000000) * 1000000);
