@@ -56,9 +56,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ReporteAlumno_ConListasOCargadasDelAlmacen_MismasNotasPorMateria()
+        public void ReporteAlumno_ConListasOCargadasDelAlmacen_CadaMateriaConSuSemestre()
         {
-            Cargar();
+            // Subject 11 is of semester 3.
+            Cargar("UPDATE NotasAlumnosGen SET SemestreID = 3 WHERE MateriaID = 11; UPDATE RegistroAsistencias SET SemestreID = 3 WHERE MateriaID = 11;");
             var notas = new CNReportes(sesion).mpObtenerNotasAlumnosAlumnoYGrupoGen(1, 0, 0, 0, 0, "", 1, 0, null, enTipoReporte.enReportePorAlumno).ToList();
             var asistencias = new CNAsistencias(sesion).mpTraerRegistroAsistenciasCabeceraDetalle(1, 0, 0, 0, 0, "", 1, null, deHardcoding.cgAsistenciaCondicionNulo);
             var periodos = new List<ENTPeriodo> { new CNPeriodo(sesion).mpObtenerDatosRecuperacionPeriodo(1) };
@@ -121,12 +122,16 @@ namespace Tests
         }
 
         [Fact]
-        public void AlumnoRetirado_SinCondicion_YFueraDelReporteEnPOC()
+        public void AlumnoRetirado_SinCondicionEnCadaFila_YFueraDelReporteEnPOC()
         {
-            Cargar("UPDATE ListaAlumnos SET EstadoMatriculaID = 2 WHERE AlumnoID = 2;");
+            Cargar("UPDATE ListaAlumnos SET EstadoMatriculaID = 2 WHERE AlumnoID = 2; UPDATE MatriculasAlumno SET EstadoID = 2 WHERE AlumnoID = 1;");
             var resumen = Resumen(Grupo());
             Assert.Equal("10 " + deHardcoding.cgParamDatosNull, resumen[2]);
             Assert.Equal("15 APROBADO", resumen[1]);
+
+            // Student mode, the enrolment read from storage or passed.
+            var retirado = new List<ENTGetMatriculasAlumnoParametrosAll_Result> { new ENTGetMatriculasAlumnoParametrosAll_Result { AlumnoID = 1, EstadoID = deHardcoding.cgEstadoMatriculaRetirado } };
+            Assert.All(Alumno(null, null, null, null).Concat(Alumno(null, null, null, retirado)), c => Assert.Contains(" - ", c));
 
             var poc = Grupo(escuela: new AppSession { EmpresaID = deHardcoding.cgEmpresaPOC });
             Assert.DoesNotContain(poc, c => c.AlumnoID == 2);

@@ -234,9 +234,9 @@ namespace AppNeg
                 {
                     foreach (ENTGetNotasAlumnosGen_Result lstSeccionesPorMaterias in _SeccionesPorMaterias)
                     {
-                        // The subject filter takes the semester from the criterion-type row, so
-                        // every criterion type with the same semester repeats the same work.
-                        foreach (ENTGetNotasAlumnosGen_Result lstMateriaDocente in (from c in _CriteriosPorMaterias where c.SemestreID == lstTipoCriteriosPorMaterias.SemestreID && c.TurnoID == lstTurnosPorMaterias.TurnoID && c.SeccionID == lstSeccionesPorMaterias.SeccionID select c).ToList())
+                        // Every subject of the turn and section is worked out in its own
+                        // semester, so every criterion type repeats the same work.
+                        foreach (ENTGetNotasAlumnosGen_Result lstMateriaDocente in (from c in _CriteriosPorMaterias where c.TurnoID == lstTurnosPorMaterias.TurnoID && c.SeccionID == lstSeccionesPorMaterias.SeccionID select c).ToList())
                         {
                             foreach (ENTGetNotasAlumnosGen_Result lstAlumnosPorMateria in _ListaAlumnosNotas)
                             {
@@ -581,11 +581,10 @@ namespace AppNeg
                                     //Considerar asistencias BEWARE
                                     if (Convert.ToBoolean(_DatosPeriodo2.ConsiderarAsistencias))
                                     {
-                                        // Attendance is filtered with the semester from the
-                                        // criterion-type row and the turn and section of the
-                                        // current loops, while the percentage call below uses the
-                                        // method's own filters.
-                                        List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias2 = _CNReportes.mpObtenerRegistroAsistencias(_RegistroAsistencias, _PeriodoID2, Convert.ToByte(lstTipoCriteriosPorMaterias.SemestreID), _CarreraID, Convert.ToInt16(lstMateriaDocente.MateriaID), Convert.ToByte(lstTurnosPorMaterias.TurnoID), lstSeccionesPorMaterias.SeccionID, Convert.ToInt32(lstAlumnosPorMateria.AlumnoID), 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, enAsistenciasAlumnoConFiltroRetirados.enIncluirRetiradosDesdeOrigen).ToList();
+                                        // Attendance is filtered with the subject's semester and
+                                        // the turn and section of the current loops, while the
+                                        // percentage call below uses the method's own filters.
+                                        List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias2 = _CNReportes.mpObtenerRegistroAsistencias(_RegistroAsistencias, _PeriodoID2, Convert.ToByte(lstMateriaDocente.SemestreID), _CarreraID, Convert.ToInt16(lstMateriaDocente.MateriaID), Convert.ToByte(lstTurnosPorMaterias.TurnoID), lstSeccionesPorMaterias.SeccionID, Convert.ToInt32(lstAlumnosPorMateria.AlumnoID), 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, enAsistenciasAlumnoConFiltroRetirados.enIncluirRetiradosDesdeOrigen).ToList();
 
                                         if (_RegistroAsistencias2.Count() > 0)
                                         {
@@ -925,14 +924,13 @@ namespace AppNeg
                 foreach (ENTGetNotasAlumnosGen_Result item in (from c in _RegistroNotaGeneralesCalculado group c by new { c.AlumnoID, c.SemestreID, c.MateriaID, c.TurnoID, c.SeccionID } into g select g.First()).OrderBy(c => c.OrdenUno).ThenBy(c => c.NombresAlumno).ToList())
                 {
                     //Obtiene el estado de la matricula 
-                    if ((from c in _ListaMatriculaAlumno where c.AlumnoID == item.AlumnoID && c.EstadoID == deHardcoding.cgEstadoMatriculaRetirado select c).ToList().Count > 0)
-                    {
-                        item.Condicion = deHardcoding.cgParamDatosNull;
-                    }
-
                     foreach (ENTGetNotasAlumnosGen_Result item2 in (from c in _RegistroNotaGeneralesCalculado where c.AlumnoID == item.AlumnoID && c.MateriaID == item.MateriaID orderby c.OrdenUno, c.NombresAlumno select c))
                     {
                         item2.OrdenRegistro = _NumeroOrden;
+                        if (item2.EstadoMatriculaID == deHardcoding.cgEstadoMatriculaRetirado)
+                        {
+                            item2.Condicion = deHardcoding.cgParamDatosNull;
+                        }
                     }
                     _NumeroOrden = _NumeroOrden + 1;
                 }
