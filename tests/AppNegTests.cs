@@ -44,31 +44,33 @@ namespace Tests
             return notas.GroupBy(c => c.AlumnoID).ToDictionary(g => g.Key, g => g.First(c => c.NotaFinal != "").NotaFinal + " " + g.First().Condicion);
         }
 
-        static List<ENTGetRegistroNotasSubsanacion_Result> Subsanacion(int alumnoID, decimal nota)
+        static List<ENTGetRegistroNotasSubsanacion_Result> Subsanacion(int alumnoID, decimal nota, byte unidad = 2)
         {
-            return new List<ENTGetRegistroNotasSubsanacion_Result> { new ENTGetRegistroNotasSubsanacion_Result { PeriodoID = 1, SemestreID = 1, CarreraID = 5, MateriaID = 10, TurnoID = 1, SeccionID = "A", UnidadID = 2, AlumnoID = alumnoID, Nota = nota } };
+            return new List<ENTGetRegistroNotasSubsanacion_Result> { new ENTGetRegistroNotasSubsanacion_Result { PeriodoID = 1, SemestreID = 1, CarreraID = 5, MateriaID = 10, TurnoID = 1, SeccionID = "A", UnidadID = unidad, AlumnoID = alumnoID, Nota = nota } };
         }
 
-        static List<string> Alumno(List<ENTGetRegistroAsistencias_Result> asistencias, List<ENTGetNotasAlumnosGen_Result> notas, List<ENTPeriodo> periodos, List<ENTGetMatriculasAlumnoParametrosAll_Result> matriculas)
+        static List<string> Alumno(List<ENTGetRegistroAsistencias_Result> asistencias, List<ENTGetNotasAlumnosGen_Result> notas, List<ENTPeriodo> periodos, List<ENTGetMatriculasAlumnoParametrosAll_Result> matriculas, int escuela = deHardcoding.cgEmpresaTrebol)
         {
-            var calculadas = new CNNotas(sesion).mpObtenerNotasGeneralesCalculadas(1, 0, 0, 0, 0, "", 1, 0, asistencias, notas, new List<ENTGetRegistroNotasSubsanacion_Result>(), new List<ENTGetRegistroNotaConvalidacion_Result>(), enTipoReporte.enReportePorAlumno, periodos, matriculas, 11);
+            var calculadas = new CNNotas(new AppSession { EmpresaID = escuela }).mpObtenerNotasGeneralesCalculadas(1, 0, 0, 0, 0, "", 1, 0, asistencias, notas, new List<ENTGetRegistroNotasSubsanacion_Result>(), new List<ENTGetRegistroNotaConvalidacion_Result>(), enTipoReporte.enReportePorAlumno, periodos, matriculas, 11);
             return calculadas.Select(c => string.Join(" ", c.MateriaID, c.UnidadID, c.TipoCriterioID, c.NotaPCA, c.NotaUnidad, c.NotaFinal, c.PorcentajeAsistencia, c.Condicion, c.OrdenRegistro)).ToList();
         }
 
-        [Fact]
-        public void ReporteAlumno_ConListasOCargadasDelAlmacen_CadaMateriaConSuSemestre()
+        [Theory]
+        [InlineData(deHardcoding.cgEmpresaTrebol)]
+        [InlineData(deHardcoding.cgEmpresaTALROVAN)]
+        public void ReporteAlumno_ConListasOCargadasDelAlmacen_CadaMateriaConSuSemestreYSuSubsanacion(int escuela)
         {
-            // Subject 11 is of semester 3.
-            Cargar("UPDATE NotasAlumnosGen SET SemestreID = 3 WHERE MateriaID = 11; UPDATE RegistroAsistencias SET SemestreID = 3 WHERE MateriaID = 11;");
+            // Subject 11 is of semester 3; the make-up grade of subject 10 is not subject 11's.
+            Cargar("UPDATE NotasAlumnosGen SET SemestreID = 3 WHERE MateriaID = 11; UPDATE RegistroAsistencias SET SemestreID = 3 WHERE MateriaID = 11; UPDATE Periodo SET UnidadRecuperacion = 99; INSERT INTO RegistroNotasSubsanacion VALUES (1, 1, 5, 10, 1, 'A', 2, 1, 18);");
             var notas = new CNReportes(sesion).mpObtenerNotasAlumnosAlumnoYGrupoGen(1, 0, 0, 0, 0, "", 1, 0, null, enTipoReporte.enReportePorAlumno).ToList();
             var asistencias = new CNAsistencias(sesion).mpTraerRegistroAsistenciasCabeceraDetalle(1, 0, 0, 0, 0, "", 1, null, deHardcoding.cgAsistenciaCondicionNulo);
             var periodos = new List<ENTPeriodo> { new CNPeriodo(sesion).mpObtenerDatosRecuperacionPeriodo(1) };
             var matriculas = new List<ENTGetMatriculasAlumnoParametrosAll_Result> { new ENTGetMatriculasAlumnoParametrosAll_Result { AlumnoID = 1, MatriculaID = 101, EstadoID = deHardcoding.cgEstadoMatriculaRegular, EstadoMateriaID = 1 } };
 
-            var conListas = Alumno(asistencias, notas, periodos, matriculas);
-            Assert.Contains("10 1 1 15 14 15 100 APROBADO 1", conListas);
+            var conListas = Alumno(asistencias, notas, periodos, matriculas, escuela);
+            Assert.Contains("10 1 1 15 14 18 100 APROBADO 1", conListas);
             Assert.Contains("11 1 1 12 12 12 100 APROBADO 2", conListas);
-            Assert.Equal(conListas, Alumno(new List<ENTGetRegistroAsistencias_Result>(), new List<ENTGetNotasAlumnosGen_Result>(), new List<ENTPeriodo>(), new List<ENTGetMatriculasAlumnoParametrosAll_Result>()));
+            Assert.Equal(conListas, Alumno(new List<ENTGetRegistroAsistencias_Result>(), new List<ENTGetNotasAlumnosGen_Result>(), new List<ENTPeriodo>(), new List<ENTGetMatriculasAlumnoParametrosAll_Result>(), escuela));
         }
 
         [Fact]
@@ -83,14 +85,16 @@ namespace Tests
             Assert.Equal("QUINCE", notas.First(c => c.AlumnoID == 1 && c.NotaLetras != null).NotaLetras);
         }
     
-        [Fact]
-        public void Subsanacion_ReemplazaLaNotaFinalSoloSiEsMayor()
+        [Theory]
+        [InlineData(deHardcoding.cgEmpresaTrebol, "15 APROBADO")]
+        [InlineData(deHardcoding.cgEmpresaPOT, "12 APROBADO")]
+        public void SubsanacionDeLaUltimaUnidad_ReemplazaLaNotaFinalSoloSiEsMayor(int escuela, string alumno1)
         {
             Cargar();
-            var subsanacion = Subsanacion(2, 13).Concat(Subsanacion(1, 12)).ToList();
-            var resumen = Resumen(Grupo(subsanacion));
+            var subsanacion = Subsanacion(2, 14, 1).Concat(Subsanacion(2, 13)).Concat(Subsanacion(1, 12)).ToList();
+            var resumen = Resumen(Grupo(subsanacion, new AppSession { EmpresaID = escuela }));
             Assert.Equal("13 APROBADO", resumen[2]);
-            Assert.Equal("15 APROBADO", resumen[1]);
+            Assert.Equal(alumno1, resumen[1]);
         }
 
         [Fact]
@@ -105,7 +109,7 @@ namespace Tests
         {
             Cargar("UPDATE Periodo SET TipoNotaRec = 'U';");
             var notas = Grupo(Subsanacion(2, 12));
-            Assert.Equal("12", notas.First(c => c.AlumnoID == 2 && c.UnidadID == 1 && c.NotaUnidad != null && c.NotaUnidad != "").NotaUnidad);
+            Assert.Equal(new[] { "9", "12" }, notas.Where(c => c.AlumnoID == 2 && c.NotaUnidad != null && c.NotaUnidad != "").Select(c => c.NotaUnidad));
             Assert.Equal("12 APROBADO", Resumen(notas)[2]);
         }
 

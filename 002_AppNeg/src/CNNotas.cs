@@ -356,7 +356,7 @@ namespace AppNeg
                                         }
 
                                         //Poner Nota de Last Recovery 
-                                        var _RegistroNotaSubsanacionUnidad = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == Convert.ToInt32(lstDetalleNotasAlumnosPorTipoMateriasFinal.AlumnoID)).SingleOrDefault();
+                                        var _RegistroNotaSubsanacionUnidad = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == Convert.ToInt32(lstDetalleNotasAlumnosPorTipoMateriasFinal.AlumnoID) && c.MateriaID == lstDetalleNotasAlumnosPorTipoMateriasFinal.MateriaID && c.UnidadID == lstDetalleNotasAlumnosPorTipoMateriasFinal.UnidadID).SingleOrDefault();
                                         if (_RegistroNotaSubsanacionUnidad != null)
                                         {
                                             //Poner Nota de Recuperacion de periodo 
@@ -442,7 +442,7 @@ namespace AppNeg
                                                 lstCriteriosPorTipoPorMaterias.NotaPromedioUnidades = string.Empty;
                                             }
 
-                                            var _RegistroNotaSubsanacion = (from c in _RegistroNotasSubsanacion2 where Convert.ToInt32(c.AlumnoID) == Convert.ToInt32(lstCriteriosPorTipoPorMaterias.AlumnoID) select c).SingleOrDefault();
+                                            var _RegistroNotaSubsanacion = (from c in _RegistroNotasSubsanacion2 where Convert.ToInt32(c.AlumnoID) == Convert.ToInt32(lstCriteriosPorTipoPorMaterias.AlumnoID) && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID orderby c.UnidadID descending select c).FirstOrDefault();
                                             if (_RegistroNotaSubsanacion != null)
                                             {
                                                 //Poner Nota de Recuperacion de periodo 
@@ -475,6 +475,7 @@ namespace AppNeg
                                         case deHardcoding.cgEmpresaTALROVAN:
                                         case deHardcoding.cgEmpresaUAT:
                                         case deHardcoding.cgEmpresaPOC:
+                                        case deHardcoding.cgEmpresaPOT:
                                         case deHardcoding.cgEmpresaBrivoTra:
                                         case deHardcoding.cgEmpresaITVallatro:
                                         case deHardcoding.cgEmpresaUAE:
@@ -499,19 +500,19 @@ namespace AppNeg
                                                 ENTGetRegistroNotasSubsanacion_Result _RegistroNotaRecuperacion;
                                                 // UnidadRecuperacion 99 means the recovery unit is
                                                 // not fixed. The code takes the highest UnidadID
-                                                // that has any non-null recovery grade among all
-                                                // make-up rows, then looks up this student's row for
-                                                // that unit.
+                                                // that has any non-null recovery grade among the
+                                                // subject's make-up rows, then looks up this
+                                                // student's row for that unit.
                                                 if (_UnidadRecuperacion != 99)
                                                 {
-                                                    _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.UnidadID == _UnidadRecuperacion).SingleOrDefault();
+                                                    _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID && c.UnidadID == _UnidadRecuperacion).SingleOrDefault();
                                                 }
                                                 else
                                                 {
-                                                    List<ENTGetRegistroNotasSubsanacion_Result> _UltimasRecuperaciones = _RegistroNotasSubsanacion2.Where(c => c.Nota != null).OrderByDescending(c => c.UnidadID).ToList();
+                                                    List<ENTGetRegistroNotasSubsanacion_Result> _UltimasRecuperaciones = _RegistroNotasSubsanacion2.Where(c => c.Nota != null && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID).OrderByDescending(c => c.UnidadID).ToList();
                                                     if (_UltimasRecuperaciones.Count > 0)
                                                     {
-                                                        _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.UnidadID == _UltimasRecuperaciones[0].UnidadID).SingleOrDefault();
+                                                        _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID && c.UnidadID == _UltimasRecuperaciones[0].UnidadID).SingleOrDefault();
                                                     }
                                                     else
                                                     {
@@ -537,10 +538,9 @@ namespace AppNeg
                                                 }
                                             }
 
-                                            // SingleOrDefault throws if a student has more than
-                                            // one make-up row here, even though the filter above
-                                            // reads rows per unit.
-                                            var _RegistroNotaSubsanacionFinal = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID).SingleOrDefault();
+                                            // The final make-up grade is the row of the highest
+                                            // unit, as the last-recovery mode reads it.
+                                            var _RegistroNotaSubsanacionFinal = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
                                             if (_RegistroNotaSubsanacionFinal != null)
                                             {
                                                 if (_RegistroNotaSubsanacionFinal.Nota != null)
@@ -759,9 +759,8 @@ namespace AppNeg
                                             _RegistroNotaPromedioFinalConvalidacion.DescripcionCondicionMatricula = deHardcoding.cgParamDatosNull;
                                         }
 
-                                        // SingleOrDefault throws if the student has more than one
-                                        // make-up row.
-                                        var _RegistroNotaSubsanacionConvalidacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstAlumnosPorMateria.AlumnoID).SingleOrDefault();
+                                        // The make-up row of the highest unit of the subject.
+                                        var _RegistroNotaSubsanacionConvalidacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstAlumnosPorMateria.AlumnoID && c.MateriaID == lstMateriaConvalidacion.MateriaID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
                                         if (_RegistroNotaSubsanacionConvalidacion != null)
                                         {
                                             _RegistroNotaPromedioFinalConvalidacion.NotaSubsanacion = _RegistroNotaSubsanacionConvalidacion.Nota.ToString();
