@@ -140,5 +140,17 @@ namespace Tests
             var poc = Grupo(escuela: new AppSession { EmpresaID = deHardcoding.cgEmpresaPOC });
             Assert.DoesNotContain(poc, c => c.AlumnoID == 2);
         }
+
+        [Fact]
+        public void Convalidacion_SoloEnLasFilasDeSuAlumno_OEnLasSuyasUnaVez()
+        {
+            Cargar("INSERT INTO RegistroNotaConvalidacion VALUES (1, 1, 5, 10, 1, 1, NULL, NULL, 17), (1, 1, 5, 10, 4, 1, NULL, NULL, 16); INSERT INTO ListaAlumnos VALUES (1, 1, 5, 10, 1, 'A', 4, 104, 1, 1, 'DIAZ DORA');");
+            var notas = Grupo();
+            var resumen = Resumen(notas);
+            Assert.Equal("17 APROBADO", resumen[1]);
+            Assert.Equal("10 DESAPROBADO", resumen[2]);
+            Assert.Equal("16 APROBADO", resumen[4]);
+            Assert.Equal(3, notas.Count(c => c.AlumnoID == 4));
+        }
     }
 }

@@ -653,11 +653,11 @@ namespace AppNeg
             //Agrega los convalidados a la lista
             var _NotaConvalidada = new List<ENTGetNotasAlumnosGen_Result>();
          
-                // A credited subject with no grade rows becomes a new standalone row. Otherwise
-                // its grade overwrites NotaFinal on every row of that subject, for all students.
+                // A credited subject with none of its student's grade rows becomes a new
+                // standalone row. Otherwise its grade overwrites NotaFinal on that student's rows.
                 foreach (var convalidado in listaNotasConvalidacion)
                 {
-                    var materiaAprobada = _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID).ToList();
+                    var materiaAprobada = _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID && x.AlumnoID == convalidado.AlumnoID).ToList();
                     if (materiaAprobada.Count == 0)
                     {
                     var nuevoObjeto = new ENTGetNotasAlumnosGen_Result();
@@ -677,7 +677,7 @@ namespace AppNeg
                     }
                 else
                 {
-                    foreach (var materiaConvalidada in _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID).OrderBy(x => x.UnidadID).ThenBy(x => x.OrdenTipoCriterio))
+                    foreach (var materiaConvalidada in _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID && x.AlumnoID == convalidado.AlumnoID).OrderBy(x => x.UnidadID).ThenBy(x => x.OrdenTipoCriterio))
                     {
                         materiaConvalidada.NotaFinal = Convert.ToString(convalidado.Nota);
                     }
@@ -689,9 +689,9 @@ namespace AppNeg
             var _RegistroNotasConvalidacionConPromedio = (from c in _RegistroNotaGeneralesCalculado where c.Nota != deHardcoding.cgNotaSinIngreso group c by new { c.SemestreID, c.MateriaID } into g select g.First()).OrderBy(c => c.SemestreID).ToList();
             var _RegistroNotasGeneralesCalculados = (from c in _RegistroNotaGeneralesCalculado group c by new { c.MateriaID } into g select g.First()).OrderBy(c => c.MateriaID).ToList();
 
-            // Credited-only rows are added to the student list so the loop below can build their
-            // report rows.
-            _ListaAlumnosNotas.AddRange(_NotaConvalidada);
+            // Credited-only rows of students not yet listed are added to the student list so the
+            // loop below can build their report rows.
+            _ListaAlumnosNotas.AddRange(_NotaConvalidada.Where(x => !_ListaAlumnosNotas.Any(c => c.AlumnoID == x.AlumnoID)).ToList());
             
             foreach (ENTGetNotasAlumnosGen_Result lstAlumnosPorMateria in _ListaAlumnosNotas)
             {
