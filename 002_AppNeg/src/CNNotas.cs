@@ -234,9 +234,9 @@ namespace AppNeg
                 {
                     foreach (ENTGetNotasAlumnosGen_Result lstSeccionesPorMaterias in _SeccionesPorMaterias)
                     {
-                        // The subject filter takes the semester from the criterion-type row, so
-                        // every criterion type with the same semester repeats the same work.
-                        foreach (ENTGetNotasAlumnosGen_Result lstMateriaDocente in (from c in _CriteriosPorMaterias where c.SemestreID == lstTipoCriteriosPorMaterias.SemestreID && c.TurnoID == lstTurnosPorMaterias.TurnoID && c.SeccionID == lstSeccionesPorMaterias.SeccionID select c).ToList())
+                        // Every subject of the turn and section is worked out in its own
+                        // semester, so every criterion type repeats the same work.
+                        foreach (ENTGetNotasAlumnosGen_Result lstMateriaDocente in (from c in _CriteriosPorMaterias where c.TurnoID == lstTurnosPorMaterias.TurnoID && c.SeccionID == lstSeccionesPorMaterias.SeccionID select c).ToList())
                         {
                             foreach (ENTGetNotasAlumnosGen_Result lstAlumnosPorMateria in _ListaAlumnosNotas)
                             {
@@ -356,7 +356,7 @@ namespace AppNeg
                                         }
 
                                         //Poner Nota de Last Recovery 
-                                        var _RegistroNotaSubsanacionUnidad = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == Convert.ToInt32(lstDetalleNotasAlumnosPorTipoMateriasFinal.AlumnoID)).SingleOrDefault();
+                                        var _RegistroNotaSubsanacionUnidad = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == Convert.ToInt32(lstDetalleNotasAlumnosPorTipoMateriasFinal.AlumnoID) && c.MateriaID == lstDetalleNotasAlumnosPorTipoMateriasFinal.MateriaID && c.UnidadID == lstDetalleNotasAlumnosPorTipoMateriasFinal.UnidadID).SingleOrDefault();
                                         if (_RegistroNotaSubsanacionUnidad != null)
                                         {
                                             //Poner Nota de Recuperacion de periodo 
@@ -442,7 +442,7 @@ namespace AppNeg
                                                 lstCriteriosPorTipoPorMaterias.NotaPromedioUnidades = string.Empty;
                                             }
 
-                                            var _RegistroNotaSubsanacion = (from c in _RegistroNotasSubsanacion2 where Convert.ToInt32(c.AlumnoID) == Convert.ToInt32(lstCriteriosPorTipoPorMaterias.AlumnoID) select c).SingleOrDefault();
+                                            var _RegistroNotaSubsanacion = (from c in _RegistroNotasSubsanacion2 where Convert.ToInt32(c.AlumnoID) == Convert.ToInt32(lstCriteriosPorTipoPorMaterias.AlumnoID) && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID orderby c.UnidadID descending select c).FirstOrDefault();
                                             if (_RegistroNotaSubsanacion != null)
                                             {
                                                 //Poner Nota de Recuperacion de periodo 
@@ -475,6 +475,7 @@ namespace AppNeg
                                         case deHardcoding.cgEmpresaTALROVAN:
                                         case deHardcoding.cgEmpresaUAT:
                                         case deHardcoding.cgEmpresaPOC:
+                                        case deHardcoding.cgEmpresaPOT:
                                         case deHardcoding.cgEmpresaBrivoTra:
                                         case deHardcoding.cgEmpresaITVallatro:
                                         case deHardcoding.cgEmpresaUAE:
@@ -499,19 +500,19 @@ namespace AppNeg
                                                 ENTGetRegistroNotasSubsanacion_Result _RegistroNotaRecuperacion;
                                                 // UnidadRecuperacion 99 means the recovery unit is
                                                 // not fixed. The code takes the highest UnidadID
-                                                // that has any non-null recovery grade among all
-                                                // make-up rows, then looks up this student's row for
-                                                // that unit.
+                                                // that has any non-null recovery grade among the
+                                                // subject's make-up rows, then looks up this
+                                                // student's row for that unit.
                                                 if (_UnidadRecuperacion != 99)
                                                 {
-                                                    _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.UnidadID == _UnidadRecuperacion).SingleOrDefault();
+                                                    _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID && c.UnidadID == _UnidadRecuperacion).SingleOrDefault();
                                                 }
                                                 else
                                                 {
-                                                    List<ENTGetRegistroNotasSubsanacion_Result> _UltimasRecuperaciones = _RegistroNotasSubsanacion2.Where(c => c.Nota != null).OrderByDescending(c => c.UnidadID).ToList();
+                                                    List<ENTGetRegistroNotasSubsanacion_Result> _UltimasRecuperaciones = _RegistroNotasSubsanacion2.Where(c => c.Nota != null && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID).OrderByDescending(c => c.UnidadID).ToList();
                                                     if (_UltimasRecuperaciones.Count > 0)
                                                     {
-                                                        _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.UnidadID == _UltimasRecuperaciones[0].UnidadID).SingleOrDefault();
+                                                        _RegistroNotaRecuperacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID && c.UnidadID == _UltimasRecuperaciones[0].UnidadID).SingleOrDefault();
                                                     }
                                                     else
                                                     {
@@ -537,10 +538,9 @@ namespace AppNeg
                                                 }
                                             }
 
-                                            // SingleOrDefault throws if a student has more than
-                                            // one make-up row here, even though the filter above
-                                            // reads rows per unit.
-                                            var _RegistroNotaSubsanacionFinal = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID).SingleOrDefault();
+                                            // The final make-up grade is the row of the highest
+                                            // unit, as the last-recovery mode reads it.
+                                            var _RegistroNotaSubsanacionFinal = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstCriteriosPorTipoPorMaterias.AlumnoID && c.MateriaID == lstCriteriosPorTipoPorMaterias.MateriaID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
                                             if (_RegistroNotaSubsanacionFinal != null)
                                             {
                                                 if (_RegistroNotaSubsanacionFinal.Nota != null)
@@ -581,11 +581,10 @@ namespace AppNeg
                                     //Considerar asistencias BEWARE
                                     if (Convert.ToBoolean(_DatosPeriodo2.ConsiderarAsistencias))
                                     {
-                                        // Attendance is filtered with the semester from the
-                                        // criterion-type row and the turn and section of the
-                                        // current loops, while the percentage call below uses the
-                                        // method's own filters.
-                                        List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias2 = _CNReportes.mpObtenerRegistroAsistencias(_RegistroAsistencias, _PeriodoID2, Convert.ToByte(lstTipoCriteriosPorMaterias.SemestreID), _CarreraID, Convert.ToInt16(lstMateriaDocente.MateriaID), Convert.ToByte(lstTurnosPorMaterias.TurnoID), lstSeccionesPorMaterias.SeccionID, Convert.ToInt32(lstAlumnosPorMateria.AlumnoID), 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, enAsistenciasAlumnoConFiltroRetirados.enIncluirRetiradosDesdeOrigen).ToList();
+                                        // Attendance is filtered with the subject's semester and
+                                        // the turn and section of the current loops, while the
+                                        // percentage call below uses the method's own filters.
+                                        List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias2 = _CNReportes.mpObtenerRegistroAsistencias(_RegistroAsistencias, _PeriodoID2, Convert.ToByte(lstMateriaDocente.SemestreID), _CarreraID, Convert.ToInt16(lstMateriaDocente.MateriaID), Convert.ToByte(lstTurnosPorMaterias.TurnoID), lstSeccionesPorMaterias.SeccionID, Convert.ToInt32(lstAlumnosPorMateria.AlumnoID), 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, enAsistenciasAlumnoConFiltroRetirados.enIncluirRetiradosDesdeOrigen).ToList();
 
                                         if (_RegistroAsistencias2.Count() > 0)
                                         {
@@ -654,11 +653,11 @@ namespace AppNeg
             //Agrega los convalidados a la lista
             var _NotaConvalidada = new List<ENTGetNotasAlumnosGen_Result>();
          
-                // A credited subject with no grade rows becomes a new standalone row. Otherwise
-                // its grade overwrites NotaFinal on every row of that subject, for all students.
+                // A credited subject with none of its student's grade rows becomes a new
+                // standalone row. Otherwise its grade overwrites NotaFinal on that student's rows.
                 foreach (var convalidado in listaNotasConvalidacion)
                 {
-                    var materiaAprobada = _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID).ToList();
+                    var materiaAprobada = _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID && x.AlumnoID == convalidado.AlumnoID).ToList();
                     if (materiaAprobada.Count == 0)
                     {
                     var nuevoObjeto = new ENTGetNotasAlumnosGen_Result();
@@ -678,7 +677,7 @@ namespace AppNeg
                     }
                 else
                 {
-                    foreach (var materiaConvalidada in _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID).OrderBy(x => x.UnidadID).ThenBy(x => x.OrdenTipoCriterio))
+                    foreach (var materiaConvalidada in _RegistroNotaGeneralesCalculado.Where(x => x.MateriaID == convalidado.MateriaID && x.AlumnoID == convalidado.AlumnoID).OrderBy(x => x.UnidadID).ThenBy(x => x.OrdenTipoCriterio))
                     {
                         materiaConvalidada.NotaFinal = Convert.ToString(convalidado.Nota);
                     }
@@ -690,9 +689,9 @@ namespace AppNeg
             var _RegistroNotasConvalidacionConPromedio = (from c in _RegistroNotaGeneralesCalculado where c.Nota != deHardcoding.cgNotaSinIngreso group c by new { c.SemestreID, c.MateriaID } into g select g.First()).OrderBy(c => c.SemestreID).ToList();
             var _RegistroNotasGeneralesCalculados = (from c in _RegistroNotaGeneralesCalculado group c by new { c.MateriaID } into g select g.First()).OrderBy(c => c.MateriaID).ToList();
 
-            // Credited-only rows are added to the student list so the loop below can build their
-            // report rows.
-            _ListaAlumnosNotas.AddRange(_NotaConvalidada);
+            // Credited-only rows of students not yet listed are added to the student list so the
+            // loop below can build their report rows.
+            _ListaAlumnosNotas.AddRange(_NotaConvalidada.Where(x => !_ListaAlumnosNotas.Any(c => c.AlumnoID == x.AlumnoID)).ToList());
             
             foreach (ENTGetNotasAlumnosGen_Result lstAlumnosPorMateria in _ListaAlumnosNotas)
             {
@@ -760,9 +759,8 @@ namespace AppNeg
                                             _RegistroNotaPromedioFinalConvalidacion.DescripcionCondicionMatricula = deHardcoding.cgParamDatosNull;
                                         }
 
-                                        // SingleOrDefault throws if the student has more than one
-                                        // make-up row.
-                                        var _RegistroNotaSubsanacionConvalidacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstAlumnosPorMateria.AlumnoID).SingleOrDefault();
+                                        // The make-up row of the highest unit of the subject.
+                                        var _RegistroNotaSubsanacionConvalidacion = _RegistroNotasSubsanacion2.Where(c => c.AlumnoID == lstAlumnosPorMateria.AlumnoID && c.MateriaID == lstMateriaConvalidacion.MateriaID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
                                         if (_RegistroNotaSubsanacionConvalidacion != null)
                                         {
                                             _RegistroNotaPromedioFinalConvalidacion.NotaSubsanacion = _RegistroNotaSubsanacionConvalidacion.Nota.ToString();
@@ -925,14 +923,13 @@ namespace AppNeg
                 foreach (ENTGetNotasAlumnosGen_Result item in (from c in _RegistroNotaGeneralesCalculado group c by new { c.AlumnoID, c.SemestreID, c.MateriaID, c.TurnoID, c.SeccionID } into g select g.First()).OrderBy(c => c.OrdenUno).ThenBy(c => c.NombresAlumno).ToList())
                 {
                     //Obtiene el estado de la matricula 
-                    if ((from c in _ListaMatriculaAlumno where c.AlumnoID == item.AlumnoID && c.EstadoID == deHardcoding.cgEstadoMatriculaRetirado select c).ToList().Count > 0)
-                    {
-                        item.Condicion = deHardcoding.cgParamDatosNull;
-                    }
-
                     foreach (ENTGetNotasAlumnosGen_Result item2 in (from c in _RegistroNotaGeneralesCalculado where c.AlumnoID == item.AlumnoID && c.MateriaID == item.MateriaID orderby c.OrdenUno, c.NombresAlumno select c))
                     {
                         item2.OrdenRegistro = _NumeroOrden;
+                        if (item2.EstadoMatriculaID == deHardcoding.cgEstadoMatriculaRetirado)
+                        {
+                            item2.Condicion = deHardcoding.cgParamDatosNull;
+                        }
                     }
                     _NumeroOrden = _NumeroOrden + 1;
                 }
