@@ -49,11 +49,14 @@ namespace DevExpress.XtraReports.UI
                     string clave = string.Join("\n", grupo.GroupFields.Select(g => GetCurrentColumnValue(g.FieldName)));
                     if (!claves.TryGetValue(grupo, out string anterior) || anterior != clave)
                     {
-                        // The group that ended prints its footers on its last row.
-                        FilaActual = ultima;
-                        foreach (GroupFooterBand pie in Bands.OfType<GroupFooterBand>().Where(p => anterior != null && p.Level == grupo.Level))
-                            ImprimirBanda(pie, pagina);
-                        FilaActual = fila;
+                        if (anterior != null)
+                        {
+                            // The group that ended prints its footers on its last row.
+                            FilaActual = ultima;
+                            foreach (GroupFooterBand pie in Bands.OfType<GroupFooterBand>().Where(p => p.Level == grupo.Level))
+                                ImprimirBanda(pie, pagina);
+                            FilaActual = fila;
+                        }
                         ImprimirBanda(grupo, pagina);
                     }
                     claves[grupo] = clave;
