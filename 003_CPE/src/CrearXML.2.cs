@@ -33,7 +33,7 @@ namespace CPE
     "<cac:DiscrepancyResponse> " +
         "<cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID> " +
         "<cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode> " +
-        "<cbc:Description>" + comprobante.DESCRIPCION_MOTIVO + "</cbc:Description> " +
+        "<cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.DESCRIPCION_MOTIVO) + "</cbc:Description> " +
     "</cac:DiscrepancyResponse> " +
     "<cac:BillingReference> " +
         "<cac:InvoiceDocumentReference> " +
@@ -47,7 +47,7 @@ namespace CPE
                 "<cbc:ID>" + comprobante.NRO_DOCUMENTO_EMPRESA + "</cbc:ID> " +
             "</cac:PartyIdentification> " +
             "<cac:PartyName> " +
-                "<cbc:Name>" + comprobante.RAZON_SOCIAL_EMPRESA + "</cbc:Name> " +
+                "<cbc:Name>" + System.Security.SecurityElement.Escape(comprobante.RAZON_SOCIAL_EMPRESA) + "</cbc:Name> " +
             "</cac:PartyName> " +
         "</cac:SignatoryParty> " +
         "<cac:DigitalSignatureAttachment> " +
@@ -100,7 +100,7 @@ namespace CPE
 
                 if (comprobante.FLG_REGU_ANTICIPO == 1)
                 {
-                    xmlNC = xmlNC + "<cac:PRepaidPayment><cbc:ID>" + comprobante.NRO_COMPROBANTE_REF_ANT + "</cbc:ID><cbc:PaidAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.MONTO_REGU_ANTICIPO + "</cbc:PaidAmount></cac:PRepaidPayment>";
+                    xmlNC = xmlNC + "<cac:PrepaidPayment><cbc:ID>" + comprobante.NRO_COMPROBANTE_REF_ANT + "</cbc:ID><cbc:PaidAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.MONTO_REGU_ANTICIPO + "</cbc:PaidAmount></cac:PrepaidPayment>";
                 }
 
                 xmlNC = xmlNC + "<cac:TaxTotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL_IGV + "</cbc:TaxAmount>";
@@ -162,8 +162,8 @@ namespace CPE
 
                 }
                 xmlNC = xmlNC + " </cac:TaxTotal> " +
-    "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.SUB_TOTAL + "</cbc:PayableAmount>" +
-                    "<cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL + "</cbc:PayableAmount> ";
+    "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.SUB_TOTAL + "</cbc:LineExtensionAmount>" +
+                    "<cbc:TaxInclusiveAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL + "</cbc:TaxInclusiveAmount> ";
                 if (comprobante.TOTAL_PERCEPCIONES > 0)
                 {
 
@@ -219,7 +219,7 @@ namespace CPE
         "</cac:TaxScheme> " +
     "</cac:TaxCategory> " +
 "</cac:TaxSubtotal> </cac:TaxTotal> " +
-"<cac:Item> <cbc:Description>" + comprobante.detalle[i].DESCRIPCION + "</cbc:Description> " +
+"<cac:Item> <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description> " +
          "<cac:SellersItemIdentification> " +
              "<cbc:ID>" + comprobante.detalle[i].CODIGO + "</cbc:ID> " +
          "</cac:SellersItemIdentification>";
@@ -282,7 +282,7 @@ namespace CPE
 
 
                         xmlNC = xmlNC + " </cac:TaxTotal> " +
-"<cac:Item> <cbc:Description>" + comprobante.detalle[i].DESCRIPCION + "</cbc:Description> <cac:SellersItemIdentification> " +
+"<cac:Item> <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description> <cac:SellersItemIdentification> " +
 "<cbc:ID>" + comprobante.detalle[i].CODIGO + "</cbc:ID> " +
 "</cac:SellersItemIdentification>";
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty)
@@ -344,7 +344,7 @@ namespace CPE
 
 
                         xmlNC = xmlNC + " </cac:TaxTotal> " +
-"<cac:Item> <cbc:Description>" + comprobante.detalle[i].DESCRIPCION + "</cbc:Description> <cac:SellersItemIdentification> " +
+"<cac:Item> <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description> <cac:SellersItemIdentification> " +
 "<cbc:ID>" + comprobante.detalle[i].CODIGO + "</cbc:ID> " +
 "</cac:SellersItemIdentification>";
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty)
@@ -406,7 +406,7 @@ namespace CPE
 
 
                         xmlNC = xmlNC + " </cac:TaxTotal> " +
-"<cac:Item> <cbc:Description>" + comprobante.detalle[i].DESCRIPCION + "</cbc:Description> <cac:SellersItemIdentification> " +
+"<cac:Item> <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description> <cac:SellersItemIdentification> " +
 "<cbc:ID>" + comprobante.detalle[i].CODIGO + "</cbc:ID> " +
 "</cac:SellersItemIdentification>";
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty)
@@ -468,7 +468,7 @@ namespace CPE
 
 
                         xmlNC = xmlNC + " </cac:TaxTotal> " +
-"<cac:Item> <cbc:Description>" + comprobante.detalle[i].DESCRIPCION + "</cbc:Description> <cac:SellersItemIdentification> " +
+"<cac:Item> <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.detalle[i].DESCRIPCION) + "</cbc:Description> <cac:SellersItemIdentification> " +
 "<cbc:ID>" + comprobante.detalle[i].CODIGO + "</cbc:ID> " +
 "</cac:SellersItemIdentification>";
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty)
