@@ -119,6 +119,7 @@ namespace Tests
                 Assert.Equal("6 INSTITUTO SAC", Valor(xml, cac + "AccountingSupplierParty", cbc + "AdditionalAccountID") + " " + Valor(xml, cac + "AccountingSupplierParty", cac + "Party", cac + "PartyLegalEntity", cbc + "RegistrationName"));
             }
             Assert.Equal(4, XDocument.Load(carpeta + "rc.xml").Descendants(cbc + "TaxExemptionReasonCode").Count());
+            Assert.Single(XDocument.Load(carpeta + "ra.xml").Descendants().Where(e => e.Name.LocalName == "ExtensionContent"));
         }
 
         [Fact]

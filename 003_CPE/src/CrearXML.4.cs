@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
+using System.Globalization;
 
 namespace CPE
 {
@@ -81,8 +82,8 @@ namespace CPE
                 for (i = 0; i <= comprobante.detalle.Count - 1; i++)
                 {
                     // Numeric fields such as ITEM and the amounts are written with ToString()
-                    // without escaping, while text fields go through EscaparXml. The number format
-                    // therefore follows the current thread culture.
+                    // without escaping, while text fields go through EscaparXml. The amounts are
+                    // written with the invariant culture, so their decimal point is a point.
                     xml = xml + "<sac:SummaryDocumentsLine>" +
                                 "<cbc:LineID>" + comprobante.detalle[i].ITEM.ToString() + "</cbc:LineID>" +
                                 "<cbc:DocumentTypeCode>" + EscaparXml(comprobante.detalle[i].TIPO_COMPROBANTE) + "</cbc:DocumentTypeCode>" +
@@ -110,9 +111,9 @@ namespace CPE
                     xml = xml + "<cac:Status>" +
                                 "<cbc:ConditionCode>" + EscaparXml(comprobante.detalle[i].STATU) + "</cbc:ConditionCode>" +
                                  "</cac:Status>" +
-                                 "<sac:TotalAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].TOTAL.ToString() + "</sac:TotalAmount>" +
+                                 "<sac:TotalAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].TOTAL.ToString(CultureInfo.InvariantCulture) + "</sac:TotalAmount>" +
                                  "<sac:BillingPayment>" +
-                                     "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].GRAVADA.ToString() + "</cbc:PaidAmount>" +
+                                     "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].GRAVADA.ToString(CultureInfo.InvariantCulture) + "</cbc:PaidAmount>" +
                                      "<cbc:InstructionID>01</cbc:InstructionID>" +
                                  "</sac:BillingPayment>";
                     // Negative or zero EXONERADO, INAFECTO, EXPORTACION and GRATUITAS values are
@@ -120,28 +121,28 @@ namespace CPE
                     if (comprobante.detalle[i].EXONERADO > 0)
                     {
                         xml = xml + "<sac:BillingPayment>" +
-                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].EXONERADO.ToString() + "</cbc:PaidAmount>" +
+                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].EXONERADO.ToString(CultureInfo.InvariantCulture) + "</cbc:PaidAmount>" +
                                     "<cbc:InstructionID>02</cbc:InstructionID>" +
                                   "</sac:BillingPayment>";
                     }
                     if (comprobante.detalle[i].INAFECTO > 0)
                     {
                         xml = xml + "<sac:BillingPayment>" +
-                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].INAFECTO.ToString() + "</cbc:PaidAmount>" +
+                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].INAFECTO.ToString(CultureInfo.InvariantCulture) + "</cbc:PaidAmount>" +
                                     "<cbc:InstructionID>03</cbc:InstructionID>" +
                                    "</sac:BillingPayment>";
                     }
                     if (comprobante.detalle[i].EXPORTACION > 0)
                     {
                         xml = xml + "<sac:BillingPayment>" +
-                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].EXPORTACION.ToString() + "</cbc:PaidAmount>" +
+                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].EXPORTACION.ToString(CultureInfo.InvariantCulture) + "</cbc:PaidAmount>" +
                                     "<cbc:InstructionID>04</cbc:InstructionID>" +
                                     "</sac:BillingPayment>";
                     }
                     if (comprobante.detalle[i].GRATUITAS > 0)
                     {
                         xml = xml + "<sac:BillingPayment>" +
-                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].GRATUITAS.ToString() + "</cbc:PaidAmount>" +
+                                    "<cbc:PaidAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].GRATUITAS.ToString(CultureInfo.InvariantCulture) + "</cbc:PaidAmount>" +
                                     "<cbc:InstructionID>05</cbc:InstructionID>" +
                                     "</sac:BillingPayment>";
                     }
@@ -162,7 +163,7 @@ namespace CPE
                             xml += "true";
                         }
                         xml += "</cbc:ChargeIndicator>" +
-                                "<cbc:Amount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].MONTO_CARGO_X_ASIG.ToString() + "</cbc:Amount>" +
+                                "<cbc:Amount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].MONTO_CARGO_X_ASIG.ToString(CultureInfo.InvariantCulture) + "</cbc:Amount>" +
                                 "</sac:AllowanceCharge>";
                     }
                     // ISC and IGV carry a TaxExemptionReasonCode of "-". ICBPER and the
@@ -170,9 +171,9 @@ namespace CPE
                     if (comprobante.detalle[i].ISC > 0)
                     {
                         xml = xml + "<sac:TaxTotal>" +
-                                       "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ISC.ToString() + "</cbc:TaxAmount>" +
+                                       "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ISC.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                        "<cac:TaxSubtotal>" +
-                                           "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ISC.ToString() + "</cbc:TaxAmount>" +
+                                           "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ISC.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                            "<cac:TaxCategory>" +
                                               "<cbc:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cbc:TaxExemptionReasonCode>" +
                                                "<cac:TaxScheme>" +
@@ -187,9 +188,9 @@ namespace CPE
                     if (comprobante.detalle[i].ICBP > 0)
                     {
                         xml = xml + "<sac:TaxTotal>" +
-                                       "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ICBP.ToString() + "</cbc:TaxAmount>" +
+                                       "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ICBP.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                        "<cac:TaxSubtotal>" +
-                                           "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ICBP.ToString() + "</cbc:TaxAmount>" +
+                                           "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].ICBP.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                            "<cac:TaxCategory>" +
                                               "<cac:TaxScheme>" +
                                                    "<cbc:ID>7152</cbc:ID>" +
@@ -204,9 +205,9 @@ namespace CPE
                     // tax blocks appear only when their amount is positive. Within the line the
                     // tax totals keep the order ISC, ICBPER, IGV, then others.
                     xml = xml + "<sac:TaxTotal>" +
-                                      "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].IGV.ToString() + "</cbc:TaxAmount>" +
+                                      "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].IGV.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                       "<cac:TaxSubtotal>" +
-                                         "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].IGV.ToString() + "</cbc:TaxAmount>" +
+                                         "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].IGV.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                          "<cac:TaxCategory>" +
                                             "<cbc:TaxExemptionReasonCode listAgencyName=" + "\"" + "PE:SUNAT" + "\"" + " listName=" + "\"" + "Afectacion del IGV" + "\"" + " listURI=" + "\"" + "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo07" + "\"" + ">-</cbc:TaxExemptionReasonCode>" +
                                             "<cac:TaxScheme>" +
@@ -220,9 +221,9 @@ namespace CPE
                     if (comprobante.detalle[i].OTROS > 0)
                     {
                         xml = xml + "<sac:TaxTotal>" +
-                                      "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].OTROS.ToString() + "</cbc:TaxAmount>" +
+                                      "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].OTROS.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                       "<cac:TaxSubtotal>" +
-                                         "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].OTROS.ToString() + "</cbc:TaxAmount>" +
+                                         "<cbc:TaxAmount currencyID=" + "\"" + EscaparXml(comprobante.detalle[i].COD_MONEDA) + "\"" + ">" + comprobante.detalle[i].OTROS.ToString(CultureInfo.InvariantCulture) + "</cbc:TaxAmount>" +
                                          "<cac:TaxCategory>" +
                                             "<cac:TaxScheme>" +
                                                 "<cbc:ID>9999</cbc:ID>" +
@@ -303,6 +304,7 @@ namespace CPE
 
                             "<ext:UBLExtensions>" +
                               "<ext:UBLExtension>" +
+                              "<ext:ExtensionContent></ext:ExtensionContent>" +
                                " </ext:UBLExtension>" +
                             " </ext:UBLExtensions>" +
 
