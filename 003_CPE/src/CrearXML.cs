@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using System.Security;
 using System.Security.Cryptography;
 
 namespace CPE
@@ -121,7 +122,7 @@ namespace CPE
                 "<IdentityDocument TipoID=\"" + comprobante.TIPO_DOCUMENTO_CLIENTE + "\">" + comprobante.NRO_DOCUMENTO_CLIENTE + "</IdentityDocument>" +
                 "</PartyIdentification>" +
                 "<CommercialName><![CDATA[" + comprobante.RAZON_SOCIAL_CLIENTE + "]]></CommercialName>" +
-                "<PartyLegalEntity RegistrationName=\"" + comprobante.RAZON_SOCIAL_CLIENTE + "\">" +
+                "<PartyLegalEntity RegistrationName=\"" + SecurityElement.Escape(comprobante.RAZON_SOCIAL_CLIENTE) + "\">" +
                 "<CompanyID TipoID=\"" + comprobante.TIPO_DOCUMENTO_CLIENTE + "\" ID=\"" + comprobante.NRO_DOCUMENTO_CLIENTE + "\"></CompanyID>";
 
 
@@ -245,7 +246,7 @@ namespace CPE
                 //Total ICBP Impuestos
                 if (comprobante.ICBP > 0)
                 {
-                    xml += "<Impuestos CodigoMoneda=\"" + comprobante.COD_MONEDA + "\" MontoTotal=\"" + comprobante.ICBP + "\">";
+                    xml += "<Impuestos CodigoMoneda=\"" + comprobante.COD_MONEDA + "\" MontoTotal=\"" + comprobante.ICBP + "\"></Impuestos>";
                 }
 
 
@@ -330,7 +331,7 @@ namespace CPE
                 //Recargo al Consumo
                 if (comprobante.TOTAL_RECARGO_CONSUMO > 0)
                 {
-                    xml += "<RecargoConsumo CodigoMoneda=\"" + comprobante.COD_MONEDA + "\" MontoTotal=\"" + comprobante.TOTAL_RECARGO_CONSUMO + "\">";
+                    xml += "<RecargoConsumo CodigoMoneda=\"" + comprobante.COD_MONEDA + "\" MontoTotal=\"" + comprobante.TOTAL_RECARGO_CONSUMO + "\"></RecargoConsumo>";
                 }
 
                 //Totales
@@ -640,7 +641,7 @@ namespace CPE
                     }
                 }
 
-                xml += "</ComprobanteElectronico>";
+                xml += "</Comprobante>";
 
                 documentoXML.LoadXml(xml);
 
