@@ -99,9 +99,9 @@ namespace CPE
 				else
 				{
 					bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549143982)).InnerText);
-					// FileMode.Append adds to any file already at this path, so a file left by an
-					// earlier run of the same document would end up holding two archives.
-					System.IO.FileStream o = File.Open(str, FileMode.Append);
+					// FileMode.Create replaces any file already at this path, so a file left by an
+					// earlier run of the same document is overwritten.
+					System.IO.FileStream o = File.Open(str, FileMode.Create);
 					o.Write(bytes, 0, bytes.Length);
 					o.Close();
 					oa.Descomprimir(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
@@ -376,7 +376,7 @@ namespace CPE
 					if (str == b.ag(-1549224188) | str == b.ag(-1549142882))
 					{
 						bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549142907)).InnerText);
-						System.IO.FileStream o = File.Open(filename, FileMode.Append);
+						System.IO.FileStream o = File.Open(filename, FileMode.Create);
 						o.Write(bytes, 0, bytes.Length);
 						o.Close();
 						oa.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
@@ -549,7 +549,7 @@ namespace CPE
 				else
 				{
 					bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549142907)).InnerText);
-					System.IO.FileStream o = File.Open(filename1, FileMode.Append);
+					System.IO.FileStream o = File.Open(filename1, FileMode.Create);
 					o.Write(bytes, 0, bytes.Length);
 					o.Close();
 					oa.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
