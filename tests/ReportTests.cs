@@ -208,12 +208,12 @@ namespace Tests
             var encabezado = (XRLabel)typeof(XtraCNTLibroVentas).GetField("xrPageLast", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
             var subtotal = (XRLabel)typeof(XtraCNTLibroVentas).GetField("xrSummaryPageF", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(reporte);
             // The stand-in prints one page; two earlier pages, as a printer lays them out, are handed in first.
-            foreach (string texto in new[] { "1250.50", "980.75" })
+            foreach (string texto in new[] { "1250.50", "980.00" })
                 reporte.Pages.Add(new Page(reporte.Pages.Count) { InnerBricks = { new VisualBrick(encabezado, ""), new VisualBrick(subtotal, texto) } });
 
             reporte.CreateDocument();
 
-            Assert.Equal(new[] { "", "SUB-TOTALES1250.50", "SUB-TOTALES980.75" }, Bricks(reporte).Where(b => b.BrickOwner == encabezado).Select(b => b.Text));
+            Assert.Equal(new[] { "", "SUB-TOTALES1250.50", "SUB-TOTALES980.00" }, Bricks(reporte).Where(b => b.BrickOwner == encabezado).Select(b => b.Text));
             Assert.Equal("", Bricks(reporte).Last(b => b.BrickOwner == subtotal).Text);
         }
 

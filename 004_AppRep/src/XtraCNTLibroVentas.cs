@@ -165,7 +165,6 @@ namespace AppRep
                 if (brick0 != null)
                 {
                     strValor = "SUB-TOTALES" + brick0.Text;
-                    strValor = strValor.Replace(".00", "SUB-TOTALES");
                 }
 
                 // On the last page the running subtotal is cleared, because the report footer
