@@ -873,7 +873,7 @@ namespace AppRep
             // 
             xrLabel22.AutoWidth = true;
             xrLabel22.Dpi = 96F;
-            xrLabel22.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[IMPORTE_NETO]") });
+
             xrLabel22.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
             xrLabel22.LocationFloat = new DevExpress.Utils.PointFloat(187F, 10F);
             xrLabel22.Multiline = true;
@@ -897,6 +897,7 @@ namespace AppRep
             // xrLabel18
             // 
             xrLabel18.Dpi = 96F;
+            xrLabel18.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[IMPORTE_NETO]") });
             xrLabel18.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
             xrLabel18.LocationFloat = new DevExpress.Utils.PointFloat(93.39996F, 10F);
             xrLabel18.Multiline = true;
