@@ -619,6 +619,10 @@ namespace AppRep
 			this.Version = "21.2";
 			this.VerticalContentSplitting = DevExpress.XtraPrinting.VerticalContentSplitting.Smart;
 			this.DataSourceDemanded += new System.EventHandler<System.EventArgs>(this.XtraRepAgenda_DataSourceDemanded);
+			this.xrCrossTabCell14.BeforePrint += this.crossTabCell_BeforePrint;
+			this.xrCrossTabCell8.BeforePrint += this.crossTabCell_BeforePrint;
+			this.xrCrossTabCell2.BeforePrint += this.crossTabCell_BeforePrint;
+			this.xrCrossTabCell9.BeforePrint += this.crossTabCell_BeforePrint;
 			((System.ComponentModel.ISupportInitialize)(this.crossTab1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

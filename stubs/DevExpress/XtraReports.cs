@@ -110,7 +110,7 @@ namespace DevExpress.XtraReports.UI
         public float BorderWidth { get; set; }
         public BorderDashStyle BorderDashStyle { get; set; }
         public DXFont Font { get; set; }
-        public string Text { get; set; }
+        public string Text { get; set; } = string.Empty;
         public string TextFormatString { get; set; }
         public string StyleName { get; set; }
         public bool Visible { get; set; } = true;
