@@ -182,7 +182,7 @@ namespace AppRep
             // 
             this.mat.Dpi = 96F;
             this.mat.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Profesor]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[FechaAux]")});
             this.mat.Multiline = true;
             this.mat.Name = "mat";
             this.mat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
