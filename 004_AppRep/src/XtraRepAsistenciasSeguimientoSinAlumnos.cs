@@ -302,7 +302,7 @@ namespace AppRep
             this.headerTable.StylePriority.UseBackColor = false;
             this.headerTable.StylePriority.UseFont = false;
             this.headerTable.StylePriority.UseForeColor = false;
-            this.headerTableRow.Cells.AddRange(new XRTableCell[] { this.headerAlumnoCell, this.headerCuotasCell, this.headerCodigoCell, this.headerDeudaVencidaCell, this.headerFamiliarCell, this.headerPensionCell, this.headerNivelCell, this.headerPromedioCell, this.headerCursosCell, this.headerCursosSinNotaCell, this.headerAusenciasCell, this.headerFaltasCell, this.headerObservacionCell });
+            this.headerTableRow.Cells.AddRange(new XRTableCell[] { this.headerAlumnoCell, this.headerCuotasCell, this.headerCodigoCell, this.headerDeudaVencidaCell, this.headerFamiliarCell, this.headerPensionCell, this.headerNivelCell, this.headerPromedioCell, this.headerCursosCell, this.headerCursosSinNotaCell, this.headerFaltasCell, this.headerAusenciasCell, this.headerObservacionCell });
             this.headerTableRow.Name = "_TableHeaderRow";
             this.headerTableRow.Weight = 1.0;
             this.headerAlumnoCell.Font = new DXFont("Arial Narrow", 6f, DXFontStyle.Bold);
