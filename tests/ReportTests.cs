@@ -160,12 +160,12 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(typeof(XtraRepCarnet_AV), "Alu_Foto", "pictureBoxFoto")]
-        [InlineData(typeof(XtraRepCarnet_FL), "Foto", "xrPictureBox_FotoAlumno")]
-        [InlineData(typeof(XtraRepCarnet_IT), "Foto", "XRPictureBox_Img")]
-        [InlineData(typeof(XtraRepCarnet_TP), "ObjFoto", "picFoto")]
-        [InlineData(typeof(XtraRepCarnet_Vertical_ES), "lgo_log_i_logo", "xrPictureBox_Logo")]
-        public void CadaCarnetTomaLaFotoDeSuFila_UnaFilaSinFotoConservaLaAnterior(Type tipo, string campo, string foto)
+        [InlineData(typeof(XtraRepCarnet_AV), "Alu_Foto", "pictureBoxFoto", "/fotos/1.jpg")]
+        [InlineData(typeof(XtraRepCarnet_FL), "Foto", "xrPictureBox_FotoAlumno", "")]
+        [InlineData(typeof(XtraRepCarnet_IT), "Foto", "XRPictureBox_Img", "/fotos/1.jpg")]
+        [InlineData(typeof(XtraRepCarnet_TP), "ObjFoto", "picFoto", "/fotos/1.jpg")]
+        [InlineData(typeof(XtraRepCarnet_Vertical_ES), "lgo_log_i_logo", "xrPictureBox_Logo", "/fotos/1.jpg")]
+        public void CadaCarnetTomaLaFotoDeSuFila(Type tipo, string campo, string foto, string sinFoto)
         {
             var reporte = (XtraReport)Activator.CreateInstance(tipo, Sesion);
             reporte.DataSource = new[] { "/fotos/1.jpg", null, "/fotos/3.jpg" }.Select(ruta =>
@@ -182,7 +182,7 @@ namespace Tests
 
             reporte.CreateDocument();
 
-            Assert.Equal(new[] { "/fotos/1.jpg", "/fotos/1.jpg", "/fotos/3.jpg" }, vistas);
+            Assert.Equal(new[] { "/fotos/1.jpg", sinFoto, "/fotos/3.jpg" }, vistas);
         }
 
         [Fact]

@@ -53,9 +53,9 @@ namespace AppRep
         //
         private void xrPictureBox_FotoAlumno_BeforePrint(object sender, CancelEventArgs e)
             {
-            // When the current record has no value for Foto, this returns without assigning
-            // ImageUrl, so the picture box keeps whatever ImageUrl it already holds.
-            if (this.GetCurrentColumnValue("Foto") == null) return;
+            // When the current record has no value for Foto, ImageUrl is cleared so the picture
+            // box does not keep the previous record's photo.
+            if (this.GetCurrentColumnValue("Foto") == null) { this.xrPictureBox_FotoAlumno.ImageUrl = String.Empty; return; }
             // BeforePrint fires once per printed card, so the photo location is read from the
             // current record each time rather than bound once for the whole report.
             String rutaFoto = this.GetCurrentColumnValue("Foto").ToString();
