@@ -162,7 +162,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(XtraRepCarnet_AV), "Alu_Foto", "pictureBoxFoto", "/fotos/1.jpg")]
         [InlineData(typeof(XtraRepCarnet_FL), "Foto", "xrPictureBox_FotoAlumno", "")]
-        [InlineData(typeof(XtraRepCarnet_IT), "Foto", "XRPictureBox_Img", "/fotos/1.jpg")]
+        [InlineData(typeof(XtraRepCarnet_IT), "Foto", "XRPictureBox_Img", "")]
         [InlineData(typeof(XtraRepCarnet_TP), "ObjFoto", "picFoto", "/fotos/1.jpg")]
         [InlineData(typeof(XtraRepCarnet_Vertical_ES), "lgo_log_i_logo", "xrPictureBox_Logo", "/fotos/1.jpg")]
         public void CadaCarnetTomaLaFotoDeSuFila(Type tipo, string campo, string foto, string sinFoto)

@@ -31,10 +31,11 @@ namespace AppRep
         /// </summary>
         private void XRPictureBox_Img_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // A null path leaves ImageUrl as it already is, so the ToString call below never sees
+            // A null path clears ImageUrl, so the ToString call below never sees
             // null.
             if (GetCurrentColumnValue(AppEnt.ENTAlumno.CampoPath) == null)
             {
+                XRPictureBox_Img.ImageUrl = String.Empty;
                 return;
             }
             String path = GetCurrentColumnValue(AppEnt.ENTAlumno.CampoPath).ToString();
