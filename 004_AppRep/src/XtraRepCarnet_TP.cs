@@ -245,8 +245,7 @@ namespace AppRep
             this.lblGrado.Dpi = 96F;
             this.lblGrado.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Listas.ListGrados.Where(lGral => lGral.GradoId == [GradoId]).Select(lGral =" +
-                    "> lGral.Nombre).FirstOrDefault()"),
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "CarnetPapelModel.Codigo")});
+                    "> lGral.Nombre).FirstOrDefault()")});
             this.lblGrado.Font = new DXFont("Arial", 7F, DXFontStyle.Bold);
             this.lblGrado.LocationFloat = new DevExpress.Utils.PointFloat(65F, 118.27F);
             this.lblGrado.Multiline = true;
