@@ -151,7 +151,7 @@ namespace AppRep
             xrLabel6.StylePriority.UseFont = false;
             xrLabel6.StylePriority.UseForeColor = false;
             xrLabel6.StylePriority.UseTextAlignment = false;
-            xrLabel6.Text = "xrLabel6";
+            xrLabel6.Text = "";
             xrLabel6.TextAlignment = TextAlignment.MiddleCenter;
             // 
             // xrPictureBox_Logo
@@ -179,7 +179,7 @@ namespace AppRep
             xrLabel1.SizeF = new SizeF(169F, 10.80997F);
             xrLabel1.StylePriority.UseFont = false;
             xrLabel1.StylePriority.UseTextAlignment = false;
-            xrLabel1.Text = "xrLabel1";
+            xrLabel1.Text = "";
             xrLabel1.TextAlignment = TextAlignment.MiddleCenter;
             // 
             // xrLabel2
