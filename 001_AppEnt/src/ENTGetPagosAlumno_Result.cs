@@ -2,14 +2,10 @@ namespace AppEnt
 {
     public class ENTGetPagosAlumno_Result
     {
-        public string NUM_MONTO { get; set; }
         public string NUM_MONTO_TOTAL { get; set; }
         public int NUM_ORDEN_COBRANZA { get; set; }
-        public int RowNum { get; set; }
-        public string TXT_BANCO { get; set; }
         public string TXT_CODIGO_ALUMNO { get; set; }
         public string TXT_CONCEPTO { get; set; }
-        public string TXT_FORMA_PAGO { get; set; }
         public string TXT_NOMBRE_COMPLETO { get; set; }
         public string TXT_TIPO_TARIFA { get; set; }
         public string VC_NOM_CLIENTE { get; set; }

@@ -114,7 +114,7 @@ namespace AppRep {
             // DetailReport
             // 
             DetailReport.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { DetailReport1, GroupHeader1 });
-            DetailReport.DataSource = this.objectDataSource2;
+            DetailReport.DataSource = this.objectDataSource3;
             DetailReport.Dpi = 96F;
             DetailReport.Level = 0;
             DetailReport.Name = "DetailReport";
@@ -145,7 +145,7 @@ namespace AppRep {
             // xrTableCell12
             // 
             xrTableCell12.Dpi = 96F;
-            xrTableCell12.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "( [RowNum]++ + 1 ).ToString()") });
+            xrTableCell12.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[DataSource.CurrentRowIndex] + 1") });
             xrTableCell12.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             xrTableCell12.Multiline = true;
             xrTableCell12.Name = "xrTableCell12";
