@@ -58,8 +58,8 @@ namespace AppRep
 		private XRLabel labelSeparador;
 		private XRLabel labelMotivo;
 		/// <summary>
-		/// Bound at report level as well as by the egresos DetailReport (level 1), so rows of this
-		/// type feed both the outer and nested bands.
+		/// Bound by the egresos DetailReport (level 1), so rows of this
+		/// type feed the nested bands.
 		/// </summary>
 		private DevExpress.DataAccess.ObjectBinding.ObjectDataSource egresosDataSource;
 
@@ -515,7 +515,7 @@ namespace AppRep
 			this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
 			    this.topMarginBand, this.bottomMarginBand, this.reportHeaderBand, this.detailBand, this.solicitudDetailReport, this.egresosDetailReport });
 			this.ComponentStorage.AddRange(new IComponent[] { this.solicitudDataSource, this.egresosDataSource });
-			this.DataSource = this.egresosDataSource;
+			this.DataSource = null;
 			this.Dpi        = 96F;
 			this.Font       = new DevExpress.Drawing.DXFont("Arial", 9.75F);
 			this.Margins    = new DevExpress.Drawing.DXMargins(50F, 50F, 50F, 50F);
