@@ -504,7 +504,7 @@ namespace AppRep
             this.ComponentStorage.AddRange(new System.ComponentModel.IComponent[] {
             this.objectDataSourceBoleta,
             this.objectDataSourcePlanPago});
-            this.DataSource = this.objectDataSourcePlanPago;
+            this.DataSource = null;
             this.Dpi = 96F;
             this.Font = new DevExpress.Drawing.DXFont("", 9.75F);
             this.Margins = new DevExpress.Drawing.DXMargins(42F, 45F, 39F, 36F);
