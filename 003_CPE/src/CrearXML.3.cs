@@ -30,7 +30,7 @@ namespace CPE
     "      <cbc:ID>" + comprobante.NRO_COMPROBANTE + "</cbc:ID>" +
     "      <cbc:IssueDate>" + comprobante.FECHA_DOCUMENTO + "</cbc:IssueDate>" +
     "      <cbc:DocumentCurrencyCode>" + comprobante.COD_MONEDA + "</cbc:DocumentCurrencyCode>" +
-    "      <cac:DiscrepancyResponse>\r\n        <cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID>\r\n        <cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode>\r\n        <cbc:Description>" + comprobante.DESCRIPCION_MOTIVO + "</cbc:Description>\r\n      </cac:DiscrepancyResponse>" +
+    "      <cac:DiscrepancyResponse>\r\n        <cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID>\r\n        <cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode>\r\n        <cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.DESCRIPCION_MOTIVO) + "</cbc:Description>\r\n      </cac:DiscrepancyResponse>" +
     "      <cac:BillingReference>\r\n        <cac:InvoiceDocumentReference>\r\n          <cbc:ID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ID>\r\n          <cbc:DocumentTypeCode>" + comprobante.TIPO_COMPROBANTE_MODIFICA + "</cbc:DocumentTypeCode>\r\n        </cac:InvoiceDocumentReference>\r\n      </cac:BillingReference>" +
     "      <cac:Signature>\r\n        <cbc:ID>SignatureSP</cbc:ID>\r\n        <cac:SignatoryParty>\r\n          <cac:PartyIdentification>\r\n            <cbc:ID schemeID='6'>" + comprobante.NRO_DOCUMENTO_EMPRESA + "</cbc:ID>\r\n          </cac:PartyIdentification>" +
     "          <cac:PartyName>\r\n            <cbc:Name><![CDATA[" + comprobante.RAZON_SOCIAL_EMPRESA + "]]></cbc:Name>\r\n          </cac:PartyName>\r\n        </cac:SignatoryParty>" +

@@ -41,7 +41,7 @@ namespace CPE {
                 xml = xml + "<cac:DiscrepancyResponse>"; //APARTIR DE AQUI EMPIEZA LA NOTA DE CREDITO
                 xml = xml + "<cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID>";
                 xml = xml + "<cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode>";
-                xml = xml + "<cbc:Description>" + comprobante.DESCRIPCION_MOTIVO + "</cbc:Description>";
+                xml = xml + "<cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.DESCRIPCION_MOTIVO) + "</cbc:Description>";
                 xml = xml + "</cac:DiscrepancyResponse>";
                 xml = xml + "<cac:BillingReference>";
                 xml = xml + "<cac:InvoiceDocumentReference>";

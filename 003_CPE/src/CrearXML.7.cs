@@ -44,7 +44,7 @@ namespace CPE
                 Documento += "<cbc:DocumentCurrencyCode>" + comprobante.COD_MONEDA + "</cbc:DocumentCurrencyCode>";
                 // NRO_DOCUMENTO_MODIFICA is written twice, here as the discrepancy reference and
                 // below as the billing reference. Both must name the same amended document.
-                Documento += "<cac:DiscrepancyResponse><cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID><cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode><cbc:Description>" + comprobante.DESCRIPCION_MOTIVO + "</cbc:Description></cac:DiscrepancyResponse>";
+                Documento += "<cac:DiscrepancyResponse><cbc:ReferenceID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ReferenceID><cbc:ResponseCode>" + comprobante.COD_TIPO_MOTIVO + "</cbc:ResponseCode><cbc:Description>" + System.Security.SecurityElement.Escape(comprobante.DESCRIPCION_MOTIVO) + "</cbc:Description></cac:DiscrepancyResponse>";
                 Documento += "<cac:BillingReference><cac:InvoiceDocumentReference><cbc:ID>" + comprobante.NRO_DOCUMENTO_MODIFICA + "</cbc:ID><cbc:DocumentTypeCode>" + comprobante.TIPO_COMPROBANTE_MODIFICA + "</cbc:DocumentTypeCode></cac:InvoiceDocumentReference></cac:BillingReference>";
                 // The "#SignatureSP" URI points at the ID "SignatureSP" just before it, so if one
                 // changes the other must change with it.

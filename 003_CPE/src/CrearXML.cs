@@ -91,18 +91,18 @@ namespace CPE
                 "<Empresa><![CDATA[{3}]]>" +
                 "<Party>" +
                 "<PartyIdentification ID=\"" + comprobante.NRO_COMPROBANTE + "\">" +
-                "<IdentityDocument CodigoPais=\"PE\" TipoID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA + "\">" + comprobante.RAZON_SOCIAL_EMPRESA + "</IdentityDocument>" +
+                "<IdentityDocument CodigoPais=\"PE\" TipoID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA + "\">" + SecurityElement.Escape(comprobante.RAZON_SOCIAL_EMPRESA) + "</IdentityDocument>" +
                 "</PartyIdentification>" +
                 "<PartyIdentification ID=\"" + comprobante.NRO_COMPROBANTE + "\">" +
                 "<IdentityDocument TipoID=\"" + comprobante.TIPO_DOCUMENTO_EMPRESA + "\">" + comprobante.NRO_DOCUMENTO_EMPRESA + "</IdentityDocument>" +
                 "</PartyIdentification>" +
                 "<CommercialName><![CDATA[" + comprobante.NOMBRE_COMERCIAL_EMPRESA + "]]></CommercialName>" +
-                "<PartyLegalEntity RegistrationName=\"" + comprobante.RAZON_SOCIAL_EMPRESA + "\">" +
+                "<PartyLegalEntity RegistrationName=\"" + SecurityElement.Escape(comprobante.RAZON_SOCIAL_EMPRESA) + "\">" +
                 "<CompanyID TipoID=\"" + comprobante.TIPO_DOCUMENTO_EMPRESA + "\" ID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA + "\"></CompanyID>" +
                 "</PartyLegalEntity>" +
                 "</Party>" +
                 "<EmisorElectronico TipoID=\"" + comprobante.TIPO_DOCUMENTO_EMPRESA + "\"" + " ID=\"" + comprobante.NRO_DOCUMENTO_EMPRESA +
-                "\" RazonSocial=\"" + comprobante.RAZON_SOCIAL_EMPRESA + "\">" +
+                "\" RazonSocial=\"" + SecurityElement.Escape(comprobante.RAZON_SOCIAL_EMPRESA) + "\">" +
                 "<RegistrationAddress Ubigeo=\"" + comprobante.CODIGO_UBIGEO_EMPRESA +
                 "\" Departamento=\"" + comprobante.DEPARTAMENTO_EMPRESA +
                 "\" Provincia=\"" + comprobante.PROVINCIA_EMPRESA +
