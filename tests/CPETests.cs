@@ -53,7 +53,7 @@ namespace Tests
             camino.Aggregate((XElement)(xml as XDocument)?.Root ?? (XElement)xml, (e, n) => e.Element(n)).Value;
 
         [Fact]
-        public void Trabajo1_FacturaXml_LlevaCabeceraPartesLineasYTotales()
+        public void FacturaXml_LlevaCabeceraPartesLineasYTotales()
         {
             var xml = XDocument.Load(Emitir(false, TipoDocumento.enFACTURA).ruta_archivo);
 
@@ -79,7 +79,7 @@ namespace Tests
         [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDescuentoPorItem, "05 DESCUENTO POR ITEM")]
         [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDevolucionTotal, "06 DEVOLUCION TOTAL")]
         [InlineData(TipoDocumento.enNOTACREDITO, MotivoNotaCreditoNotaDebito.enDisminucionEnElValor, "09 DISMINUCION EN EL VALOR")]
-        public void Trabajo2_NotaXml_LlevaMotivoYDocumentoModificado(TipoDocumento doc, MotivoNotaCreditoNotaDebito motivo, string codigoYMotivo)
+        public void NotaXml_LlevaMotivoYDocumentoModificado(TipoDocumento doc, MotivoNotaCreditoNotaDebito motivo, string codigoYMotivo)
         {
             var xml = XDocument.Load(Emitir(false, doc, motivo: motivo).ruta_archivo);
             var linea = xml.Root.Elements().First(e => e.Name.LocalName.EndsWith("NoteLine"));
@@ -91,7 +91,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Trabajo3_ResumenYBaja_EscribenUnaLineaPorDocumento()
+        public void ResumenYBaja_EscribenUnaLineaPorDocumento()
         {
             var resumen = new CPE_RESUMEN_BOLETA
             {
@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Trabajo4_ComprimirYDescomprimir_DevuelvenElMismoArchivo()
+        public void ComprimirYDescomprimir_DevuelvenElMismoArchivo()
         {
             File.WriteAllText(carpeta + "doc.xml", "<a>1</a>");
             var compresion = new Compresion();
@@ -164,13 +164,13 @@ namespace Tests
         [InlineData("118.50", "CIENTO DIECIOCHO CON 50/100 SOLES")]
         [InlineData("2300000", "DOS MILLONES TRESCIENTOS MIL CON 00/100 SOLES")]
         [InlineData("2000000", "DOS MILLONES CON 00/100 SOLES")]
-        public void Trabajo5_ImporteEnLetras(string importe, string letras)
+        public void ImporteEnLetras(string importe, string letras)
         {
             Assert.Equal(letras, Transmitir.mpNumerosAletrasMoneda(importe));
         }
 
         [Fact]
-        public void Trabajo6_PDF417_SeLeeDeVueltaYLimpiaCaracteres()
+        public void PDF417_SeLeeDeVueltaYLimpiaCaracteres()
         {
             var metodos = new Metodos();
             metodos.generarPDF147(new Dictionary<string, string>
@@ -185,7 +185,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Trabajo7_EnviosSeDetienenEnLaTablaDeCadenasOculta()
+        public void EnviosSeDetienenEnLaTablaDeCadenasOculta()
         {
             var documento = new DATOSDOCUMENTO { SerieComprobante = "F001", NumeroComprobante = "25", FechaDocumento = Fecha, FechaEnvio = Fecha, MontoTotal = 236, SubTotal = 200, Igv = 36 };
             var t = new Transmitir();
