@@ -18,7 +18,7 @@ namespace CPE
         /// One compressor instance is shared by every call on this object, so concurrent calls on
         /// the same instance share it too.
         /// </summary>
-        private Compresion oa = new Compresion();
+        private Compresion compresion = new Compresion();
 
 		public ServiceSunat()
 		{
@@ -37,7 +37,7 @@ namespace CPE
 				string text = rutaArchivo + nombre_archivo;
                 // Compression must run before the read two lines below, because the read expects
                 // the zipped file to exist already next to the source file.
-                oa.Comprimir(nombre_archivo, rutaArchivo);
+                compresion.Comprimir(nombre_archivo, rutaArchivo);
                 string strMensaje;
                 XmlDocument xmlDocument2;
                 XmlNamespaceManager nsManager1;
@@ -101,10 +101,10 @@ namespace CPE
 					bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549143982)).InnerText);
 					// FileMode.Create replaces any file already at this path, so a file left by an
 					// earlier run of the same document is overwritten.
-					System.IO.FileStream o = File.Open(str, FileMode.Create);
-					o.Write(bytes, 0, bytes.Length);
-					o.Close();
-					oa.Descomprimir(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
+					System.IO.FileStream flujo = File.Open(str, FileMode.Create);
+					flujo.Write(bytes, 0, bytes.Length);
+					flujo.Close();
+					compresion.Descomprimir(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
 					strMensaje = string.Empty;
 					xmlDocument2 = new XmlDocument();
 					// The rethrow keeps the appended text from ever reaching the result; the outer
@@ -201,7 +201,7 @@ namespace CPE
 			{
 				XmlDocument xmlDocument = new XmlDocument();
                 string text = rutaArchivo + nombre_archivo;
-                oa.Comprimir(nombre_archivo, rutaArchivo);
+                compresion.Comprimir(nombre_archivo, rutaArchivo);
                 string fileName = Path.GetFileName(text + b.ag(-1549207418));
 				byte[] bytes = File.ReadAllBytes(text + b.ag(-1549207418));
 				string responseText;
@@ -376,10 +376,10 @@ namespace CPE
 					if (str == b.ag(-1549224188) | str == b.ag(-1549142882))
 					{
 						bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549142907)).InnerText);
-						System.IO.FileStream o = File.Open(filename, FileMode.Create);
-						o.Write(bytes, 0, bytes.Length);
-						o.Close();
-						oa.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
+						System.IO.FileStream flujo = File.Open(filename, FileMode.Create);
+						flujo.Write(bytes, 0, bytes.Length);
+						flujo.Close();
+						compresion.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
 						cdctemp = new XmlDocument();
 						// The receipt is loaded from the unrenamed path, unlike the archive path
 						// rewritten above, so this relies on DescomprimirCambiandoNombre writing
@@ -549,10 +549,10 @@ namespace CPE
 				else
 				{
 					bytes = Convert.FromBase64String(xmlDocument.SelectSingleNode(b.ag(-1549142907)).InnerText);
-					System.IO.FileStream o = File.Open(filename1, FileMode.Create);
-					o.Write(bytes, 0, bytes.Length);
-					o.Close();
-					oa.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
+					System.IO.FileStream flujo = File.Open(filename1, FileMode.Create);
+					flujo.Write(bytes, 0, bytes.Length);
+					flujo.Close();
+					compresion.DescomprimirCambiandoNombre(rutaArchivo, b.ag(-1549140159) + nombre_archivo);
 					doctemp = new XmlDocument();
 					filename = rutaArchivo + b.ag(-1549140159) + nombre_archivo + b.ag(-1549207043);
 					filename = filename.Replace(b.ag(-1549207393), b.ag(-1549207195));
