@@ -84,40 +84,40 @@ namespace AppRep
 			// Tests run in a fixed order and each match returns, so text holding "CtgRespID" stays
 			// red even if it also holds "Reg", and exact "Netto" or "Rata" win over the looser
 			// "Reg" match.
-			if (System.Convert.ToString(crossTabCell.Text.Trim()).Contains("CtgRespID"))
+			if (crossTabCell.Text.Trim().Contains("CtgRespID"))
 			{
-				((XRControl)crossTabCell).ForeColor = Color.Red;
-				((XRControl)crossTabCell).BackColor = Color.White;
+				crossTabCell.ForeColor = Color.Red;
+				crossTabCell.BackColor = Color.White;
 				return;
 			}
 			else
 			{
 				// Only an exact match counts here, so "Netto" with extra words falls through to
 				// the later checks.
-				if (System.Convert.ToString(((XRControl)crossTabCell).Text.Trim()).Equals("Netto"))
+				if (crossTabCell.Text.Trim().Equals("Netto"))
 				{
-					((XRControl)crossTabCell).BackColor = Color.FromArgb(232, 217, 217);
-					((XRControl)crossTabCell).ForeColor = Color.Black;
+					crossTabCell.BackColor = Color.FromArgb(232, 217, 217);
+					crossTabCell.ForeColor = Color.Black;
 					return;
 				}
-				if (System.Convert.ToString(((XRControl)crossTabCell).Text.Trim()).Equals("Rata"))
+				if (crossTabCell.Text.Trim().Equals("Rata"))
 				{
-					((XRControl)crossTabCell).BackColor = Color.White;
-					((XRControl)crossTabCell).ForeColor = Color.Green;
+					crossTabCell.BackColor = Color.White;
+					crossTabCell.ForeColor = Color.Green;
 					return;
 				}
 				// Any text containing "Reg" gets the light blue background, including longer words
 				// that merely contain it.
-				if (System.Convert.ToString(((XRControl)crossTabCell).Text.Trim()).Contains("Reg"))
+				if (crossTabCell.Text.Trim().Contains("Reg"))
 				{
-					((XRControl)crossTabCell).BackColor = Color.FromArgb(231, 239, 248);
-					((XRControl)crossTabCell).ForeColor = Color.Black;
+					crossTabCell.BackColor = Color.FromArgb(231, 239, 248);
+					crossTabCell.ForeColor = Color.Black;
 					return;
 				}
 				else
 				{
-					((XRControl)crossTabCell).BackColor = Color.White;
-					((XRControl)crossTabCell).ForeColor = Color.Black;
+					crossTabCell.BackColor = Color.White;
+					crossTabCell.ForeColor = Color.Black;
 				}
 			}
 		}
