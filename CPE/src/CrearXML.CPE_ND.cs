@@ -42,7 +42,7 @@ namespace CPE
 
                 // The withholding block appears only when TOTAL_DETRACCIONES is strictly positive.
                 // A zero or negative total omits it, along with its code and percent.
-                if (comprobante.TOTAL_DETRACCIONES > (decimal)0.00)
+                if (comprobante.TOTAL_DETRACCIONES > 0)
                 {
                     // POR_DETRACCION and TOTAL_DETRACCIONES are written with the default ToString,
                     // with no fixed number of decimals.
@@ -50,7 +50,7 @@ namespace CPE
                 }
                 // A document-level discount is emitted as an allowance with ChargeIndicator false
                 // and reason code 02, and only when TOTAL_DESCUENTO is positive.
-                if (comprobante.TOTAL_DESCUENTO > (decimal)0.00)
+                if (comprobante.TOTAL_DESCUENTO > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:AllowanceCharge><cbc:ChargeIndicator>false</cbc:ChargeIndicator><cbc:AllowanceChargeReasonCode>02</cbc:AllowanceChargeReasonCode><cbc:Amount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_DESCUENTO.ToString() + "</cbc:Amount></cac:AllowanceCharge>";
                 }
@@ -81,32 +81,32 @@ namespace CPE
                 }
 
                 // The ISC subtotal uses TOTAL_ISC for both the taxable amount and the tax amount.
-                if (comprobante.TOTAL_ISC > (decimal)0.00)
+                if (comprobante.TOTAL_ISC > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_ISC.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_ISC.ToString() + "</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>2000</cbc:ID><cbc:Name>ISC</cbc:Name><cbc:TaxTypeCode>EXC</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
                 // The export, free, exempt and unaffected subtotals each carry a fixed tax amount
                 // of 0.00. Each block appears only when its total is strictly positive.
-                if (comprobante.TOTAL_EXPORTACION > (decimal)0.00)
+                if (comprobante.TOTAL_EXPORTACION > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_EXPORTACION.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0.00</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>9995</cbc:ID><cbc:Name>EXP</cbc:Name><cbc:TaxTypeCode>FRE</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
-                if (comprobante.TOTAL_GRATUITAS > (decimal)0.00)
+                if (comprobante.TOTAL_GRATUITAS > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_GRATUITAS.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0.00</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>9996</cbc:ID><cbc:Name>GRA</cbc:Name><cbc:TaxTypeCode>FRE</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
-                if (comprobante.TOTAL_EXONERADAS > (decimal)0.00)
+                if (comprobante.TOTAL_EXONERADAS > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_EXONERADAS.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0.00</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>9997</cbc:ID><cbc:Name>EXO</cbc:Name><cbc:TaxTypeCode>VAT</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
-                if (comprobante.TOTAL_INAFECTA > (decimal)0.00)
+                if (comprobante.TOTAL_INAFECTA > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_INAFECTA.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0.00</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>9998</cbc:ID><cbc:Name>INA</cbc:Name><cbc:TaxTypeCode>FRE</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
 
                 // The other-taxes subtotal also uses the same value for both the taxable amount
                 // and the tax amount.
-                if (comprobante.TOTAL_OTR_IMP > (decimal)0.00)
+                if (comprobante.TOTAL_OTR_IMP > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_OTR_IMP.ToString() + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_OTR_IMP.ToString() + "</cbc:TaxAmount><cac:TaxCategory><cac:TaxScheme><cbc:ID>9999</cbc:ID><cbc:Name>OTROS</cbc:Name><cbc:TaxTypeCode>OTH</cbc:TaxTypeCode></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                 }
@@ -117,7 +117,7 @@ namespace CPE
                 contenidoXML = contenidoXML + "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.SUB_TOTAL.ToString() + "</cbc:LineExtensionAmount><cbc:PayableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL.ToString() + "</cbc:PayableAmount></cac:LegalMonetaryTotal>";
                 // Perceptions are emitted as a charge with ChargeIndicator true, placed after the
                 // monetary total. They appear only when TOTAL_PERCEPCIONES is positive.
-                if (comprobante.TOTAL_PERCEPCIONES > (decimal)0.00)
+                if (comprobante.TOTAL_PERCEPCIONES > 0)
                 {
                     contenidoXML = contenidoXML + "<cac:AllowanceCharge><cbc:ChargeIndicator>true</cbc:ChargeIndicator><cbc:Amount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.TOTAL_PERCEPCIONES.ToString() + "</cbc:Amount></cac:AllowanceCharge>";
                 }
@@ -196,7 +196,7 @@ namespace CPE
                         contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0</cbc:TaxAmount><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode></cac:TaxSubtotal>";
                         // A line ISC subtotal is added only when the line's ISC is positive. It
                         // uses the line's own base, percent and TIPO_ISC, not the document totals.
-                        if (comprobante.detalle[i].ISC > (decimal)0.00)
+                        if (comprobante.detalle[i].ISC > 0)
                         {
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].BI_ISC + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].ISC + "</cbc:TaxAmount><cbc:Percent>" + comprobante.detalle[i].POR_ISC + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cbc:TierRange>" + comprobante.detalle[i].TIPO_ISC + "</cbc:TierRange></cac:TaxSubtotal>";
                         }
@@ -222,7 +222,7 @@ namespace CPE
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE_BP + "</cbc:TaxAmount><cbc:BaseUnitMeasure unitCode='" + comprobante.detalle[i].UNIDAD_MEDIDA + "'>" + Convert.ToDecimal(comprobante.detalle[i].CANTIDAD).ToString("F0") + "</cbc:BaseUnitMeasure><cac:TaxCategory><cbc:PerUnitAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPUESTO_BP + "</cbc:PerUnitAmount><cac:TaxScheme><cbc:ID>7152</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                         }
                         contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0</cbc:TaxAmount><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode></cac:TaxSubtotal>";
-                        if (comprobante.detalle[i].ISC > (decimal)0.00)
+                        if (comprobante.detalle[i].ISC > 0)
                         {
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].BI_ISC + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].ISC + "</cbc:TaxAmount><cbc:Percent>" + comprobante.detalle[i].POR_ISC + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cbc:TierRange>" + comprobante.detalle[i].TIPO_ISC + "</cbc:TierRange></cac:TaxSubtotal>";
                         }
@@ -247,7 +247,7 @@ namespace CPE
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE_BP + "</cbc:TaxAmount><cbc:BaseUnitMeasure unitCode='" + comprobante.detalle[i].UNIDAD_MEDIDA + "'>" + Convert.ToDecimal(comprobante.detalle[i].CANTIDAD).ToString("F0") + "</cbc:BaseUnitMeasure><cac:TaxCategory><cbc:PerUnitAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPUESTO_BP + "</cbc:PerUnitAmount><cac:TaxScheme><cbc:ID>7152</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                         }
                         contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0</cbc:TaxAmount><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode></cac:TaxSubtotal>";
-                        if (comprobante.detalle[i].ISC > (decimal)0.00)
+                        if (comprobante.detalle[i].ISC > 0)
                         {
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].BI_ISC + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].ISC + "</cbc:TaxAmount><cbc:Percent>" + comprobante.detalle[i].POR_ISC + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cbc:TierRange>" + comprobante.detalle[i].TIPO_ISC + "</cbc:TierRange></cac:TaxSubtotal>";
                         }
@@ -273,7 +273,7 @@ namespace CPE
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE_BP + "</cbc:TaxAmount><cbc:BaseUnitMeasure unitCode='" + comprobante.detalle[i].UNIDAD_MEDIDA + "'>" + Convert.ToDecimal(comprobante.detalle[i].CANTIDAD).ToString("F0") + "</cbc:BaseUnitMeasure><cac:TaxCategory><cbc:PerUnitAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPUESTO_BP + "</cbc:PerUnitAmount><cac:TaxScheme><cbc:ID>7152</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal>";
                         }
                         contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].IMPORTE + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>0</cbc:TaxAmount><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode></cac:TaxSubtotal>";
-                        if (comprobante.detalle[i].ISC > (decimal)0.00)
+                        if (comprobante.detalle[i].ISC > 0)
                         {
                             contenidoXML = contenidoXML + "<cac:TaxSubtotal><cbc:TaxableAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].BI_ISC + "</cbc:TaxableAmount><cbc:TaxAmount currencyID='" + comprobante.COD_MONEDA + "'>" + comprobante.detalle[i].ISC + "</cbc:TaxAmount><cbc:Percent>" + comprobante.detalle[i].POR_ISC + "</cbc:Percent><cbc:TaxExemptionReasonCode>" + comprobante.detalle[i].COD_TIPO_OPERACION + "</cbc:TaxExemptionReasonCode><cbc:TierRange>" + comprobante.detalle[i].TIPO_ISC + "</cbc:TierRange></cac:TaxSubtotal>";
                         }
