@@ -17,7 +17,7 @@ namespace AppRep
 		/// xrCrossTab1.
 		/// </summary>
 		private void XtraRepPracticasCampoConsolidado_DataSourceDemanded(object sender, EventArgs e) {
-            ((XRCrossTab)((XRControl)this.Report).FindControl("xrCrossTab1", false)).DataSource = base.DataSource; 
+            ((XRCrossTab)this.Report.FindControl("xrCrossTab1", false)).DataSource = base.DataSource; 
         }
 	}
 }
