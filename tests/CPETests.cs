@@ -66,9 +66,18 @@ namespace Tests
             Assert.Equal("236", Valor(xml, cac + "LegalMonetaryTotal", cbc + "PayableAmount"));
             Assert.Equal("DOSCIENTOS TREINTA Y SEIS CON 00/100 SOLES", Valor(xml, cbc + "Note"));
 
-            var bolsas = new CPE.CPE { detalle = new[] { "20", "30", "40", "17" }.Select(c => new CPE_DETALLE { COD_TIPO_OPERACION = c, FLG_ICBPER = 1, IMPUESTO_BP = 0.5m, PRECIO = 118 }).ToList() };
-            new CrearXML().CPE1(bolsas, "bolsas", carpeta);
-            Assert.Equal("0.5 0.5 0.5 0.5", string.Join(" ", XDocument.Load(carpeta + "bolsas.xml").Descendants(cbc + "PerUnitAmount").Select(e => e.Value)));
+            var comprobante = new CPE.CPE
+            {
+                detalle = new[] { "20", "30", "40", "17" }.Select(c => new CPE_DETALLE { COD_TIPO_OPERACION = c, FLG_ICBPER = 1, IMPUESTO_BP = 0.5m, PRECIO = 118, IMPORTE = 100 }).ToList(),
+                COD_LEYENDA = "2000", DESCRIPCION_LEYENDA = "BIENES & SERVICIOS", TOTAL_DETRACCIONES = 12, COD_MEDIO_PAGO = "001", CTA_BANCARIA_BN = "00-000-000001", CODIGO_DETRACCION = "037"
+            };
+            comprobante.detalle[0].adicional_detalle.Add(new CPE_ADICIONAL_DETALLE { NOMBRE = "Aula", VALOR = "A&B" });
+            new CrearXML().CPE1(comprobante, "otra", carpeta);
+            var otra = XDocument.Load(carpeta + "otra.xml");
+            Assert.Equal("0.5 0.5 0.5 0.5", string.Join(" ", otra.Descendants(cbc + "PerUnitAmount").Select(e => e.Value)));
+            var exportacion = otra.Root.Elements(cac + "InvoiceLine").ElementAt(2);
+            Assert.Equal("100 01", Valor(exportacion, cbc + "LineExtensionAmount") + " " + Valor(exportacion, cac + "PricingReference", cac + "AlternativeConditionPrice", cbc + "PriceTypeCode"));
+            Assert.Equal("001 00-000-000001 037", Valor(otra, cac + "PaymentMeans", cbc + "PaymentMeansCode") + " " + Valor(otra, cac + "PaymentMeans", cac + "PayeeFinancialAccount", cbc + "ID") + " " + Valor(otra, cac + "PaymentTerms", cbc + "PaymentMeansID"));
         }
 
         [Theory]
@@ -88,6 +97,7 @@ namespace Tests
             Assert.Equal("118 100", Valor(linea, cac + "PricingReference", cac + "AlternativeConditionPrice", cbc + "PriceAmount") + " " + Valor(linea, cac + "Price", cbc + "PriceAmount"));
             Assert.Equal("F001-20", Valor(xml, cac + "BillingReference", cac + "InvoiceDocumentReference", cbc + "ID"));
             Assert.Equal("01", Valor(xml, cac + "BillingReference", cac + "InvoiceDocumentReference", cbc + "DocumentTypeCode"));
+            Assert.Equal("236", Valor(xml, cac + (doc == TipoDocumento.enNOTADEBITO ? "RequestedMonetaryTotal" : "LegalMonetaryTotal"), cbc + "PayableAmount"));
         }
 
         [Fact]
@@ -95,12 +105,12 @@ namespace Tests
         {
             var resumen = new CPE_RESUMEN_BOLETA
             {
-                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO SAC", TIPO_DOCUMENTO = "6", CODIGO = "RC", SERIE = "20240307", SECUENCIA = "1", FECHA_REFERENCIA = "2024-03-06", FECHA_DOCUMENTO = "2024-03-07",
+                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO R&M SAC", TIPO_DOCUMENTO = "6", CODIGO = "RC", SERIE = "20240307", SECUENCIA = "1", FECHA_REFERENCIA = "2024-03-06", FECHA_DOCUMENTO = "2024-03-07",
                 detalle = new[] { "B001-1", "B001-2" }.Select((nro, i) => new CPE_RESUMEN_BOLETA_DETALLE { ITEM = i + 1, TIPO_COMPROBANTE = "03", NRO_COMPROBANTE = nro, TIPO_DOCUMENTO = "1", NRO_DOCUMENTO = "40000001", STATU = "1", COD_MONEDA = "PEN", GRAVADA = 100, IGV = 18, ISC = 1, TOTAL = 118 }).ToList()
             };
             var baja = new CPE_BAJA
             {
-                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO SAC", TIPO_DOCUMENTO = "6", CODIGO = "RA", SERIE = "20240307", SECUENCIA = "2", FECHA_REFERENCIA = "2024-03-06", FECHA_BAJA = "2024-03-07",
+                NRO_DOCUMENTO_EMPRESA = "20100000001", RAZON_SOCIAL = "INSTITUTO R&M SAC", TIPO_DOCUMENTO = "6", CODIGO = "RA", SERIE = "20240307", SECUENCIA = "2", FECHA_REFERENCIA = "2024-03-06", FECHA_BAJA = "2024-03-07",
                 detalle = new List<CPE_BAJA_DETALLE> { new CPE_BAJA_DETALLE { ITEM = 1, TIPO_COMPROBANTE = "01", SERIE = "F001", NUMERO = "7", DESCRIPCION = "ERROR EN LA EMISION" } }
             };
             var crear = new CrearXML();
@@ -116,7 +126,7 @@ namespace Tests
                 var lineas = xml.Descendants().Where(e => e.Name.LocalName == linea);
                 Assert.Equal(documentos, string.Join(" ", lineas.Select(l => l.Elements().First(e => e.Name.LocalName == campo).Value)));
                 Assert.Equal("ReferenceDate 2024-03-06 IssueDate 2024-03-07", string.Join(" ", xml.Root.Elements().Where(e => e.Name.LocalName.EndsWith("Date")).Select(e => e.Name.LocalName + " " + e.Value)));
-                Assert.Equal("6 INSTITUTO SAC", Valor(xml, cac + "AccountingSupplierParty", cbc + "AdditionalAccountID") + " " + Valor(xml, cac + "AccountingSupplierParty", cac + "Party", cac + "PartyLegalEntity", cbc + "RegistrationName"));
+                Assert.Equal("6 INSTITUTO R&M SAC", Valor(xml, cac + "AccountingSupplierParty", cbc + "AdditionalAccountID") + " " + Valor(xml, cac + "AccountingSupplierParty", cac + "Party", cac + "PartyLegalEntity", cbc + "RegistrationName"));
             }
             Assert.Equal(4, XDocument.Load(carpeta + "rc.xml").Descendants(cbc + "TaxExemptionReasonCode").Count());
             Assert.Single(XDocument.Load(carpeta + "ra.xml").Descendants().Where(e => e.Name.LocalName == "ExtensionContent"));

@@ -28,7 +28,7 @@ namespace CPE
                 }
                 if (comprobante.COD_LEYENDA != string.Empty)
                 {
-                    cadenaXML = cadenaXML + "<cbc:Note languageLocaleID=\"" + comprobante.COD_LEYENDA + "\">" + comprobante.DESCRIPCION_LEYENDA + "</cbc:Note>";
+                    cadenaXML = cadenaXML + "<cbc:Note languageLocaleID=\"" + comprobante.COD_LEYENDA + "\"><![CDATA[" + comprobante.DESCRIPCION_LEYENDA + "]]></cbc:Note>";
                 }
                 cadenaXML = cadenaXML +
                             "<cbc:DocumentCurrencyCode listID=\"ISO 4217 Alpha\" listName=\"Currency\" listAgencyName=\"United Nations Economic Commission for Europe\">" + comprobante.COD_MONEDA + "</cbc:DocumentCurrencyCode>" +
@@ -81,8 +81,8 @@ namespace CPE
                 if (comprobante.TOTAL_DETRACCIONES > 0)
                 {
                     cadenaXML = cadenaXML +
-                        "<cac:PaymentMeans><cbc:ID>" + comprobante.COD_MEDIO_PAGO + "</cbc:ID><cbc:PaymentMeansCode listName=\"Medio de Pago\" listAgencyName=\"PE:SUNAT\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo59\">" + comprobante.CTA_BANCARIA_BN + "</cbc:PaymentMeansCode>" +
-                        "<cac:PayeeFinancialAccount><cbc:ID>" + comprobante.CODIGO_DETRACCION + "</cbc:ID><cbc:FinancialInstitutionBranch><cbc:ID schemeName=\"SUNAT:Codigo de Bienes y Servicios Sujetos a Detraccion\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo54\">" + comprobante.POR_DETRACCION + "</cbc:ID><cbc:Name>" + comprobante.TOTAL_DETRACCIONES + "</cbc:Name></cbc:FinancialInstitutionBranch></cac:PayeeFinancialAccount></cac:PaymentMeans>";
+                        "<cac:PaymentMeans><cbc:ID>Detraccion</cbc:ID><cbc:PaymentMeansCode listName=\"Medio de Pago\" listAgencyName=\"PE:SUNAT\" listURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo59\">" + comprobante.COD_MEDIO_PAGO + "</cbc:PaymentMeansCode>" +
+                        "<cac:PayeeFinancialAccount><cbc:ID>" + comprobante.CTA_BANCARIA_BN + "</cbc:ID></cac:PayeeFinancialAccount></cac:PaymentMeans><cac:PaymentTerms><cbc:ID>Detraccion</cbc:ID><cbc:PaymentMeansID schemeName=\"SUNAT:Codigo de Bienes y Servicios Sujetos a Detraccion\" schemeAgencyName=\"PE:SUNAT\" schemeURI=\"urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo54\">" + comprobante.CODIGO_DETRACCION + "</cbc:PaymentMeansID><cbc:PaymentPercent>" + comprobante.POR_DETRACCION + "</cbc:PaymentPercent><cbc:Amount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL_DETRACCIONES + "</cbc:Amount></cac:PaymentTerms>";
                 }
 
                 if (comprobante.detalle_forma_pago.Count == 0)  //SI ES AL CONTADO SIEMPRE DEBE ENVIAR UNO POR DEFECTO
@@ -196,7 +196,7 @@ namespace CPE
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++)
                         {
-                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
@@ -221,7 +221,7 @@ namespace CPE
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++)
                         {
-                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         cadenaXML = cadenaXML +
                         "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
@@ -246,13 +246,13 @@ namespace CPE
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++)
                         {
-                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "40")
                     {
-                        cadenaXML = cadenaXML + "<cac:InvoiceLine><cbc:ID>" + comprobante.detalle[i].ITEM + "</cbc:ID><cbc:InvoicedQuantity unitCode=\"" + comprobante.detalle[i].UNIDAD_MEDIDA + "\">" + comprobante.detalle[i].CANTIDAD + "</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:LineExtensionAmount><cac:PricingReference><cac:AlternativeConditionPrice><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount><cbc:PriceTypeCode>02</cbc:PriceTypeCode></cac:AlternativeConditionPrice></cac:PricingReference><cac:TaxTotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>";
+                        cadenaXML = cadenaXML + "<cac:InvoiceLine><cbc:ID>" + comprobante.detalle[i].ITEM + "</cbc:ID><cbc:InvoicedQuantity unitCode=\"" + comprobante.detalle[i].UNIDAD_MEDIDA + "\">" + comprobante.detalle[i].CANTIDAD + "</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].IMPORTE + "</cbc:LineExtensionAmount><cac:PricingReference><cac:AlternativeConditionPrice><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount><cbc:PriceTypeCode>01</cbc:PriceTypeCode></cac:AlternativeConditionPrice></cac:PricingReference><cac:TaxTotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:TaxAmount>";
 
                         if (comprobante.detalle[i].FLG_ICBPER > 0)
                         {
@@ -270,9 +270,9 @@ namespace CPE
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++)
                         {
-                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
-                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
+                        cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }
                     else if (comprobante.detalle[i].COD_TIPO_OPERACION == "17")
                     {
@@ -295,7 +295,7 @@ namespace CPE
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++)
                         {
-                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            cadenaXML = cadenaXML + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         cadenaXML = cadenaXML + "</cac:Item><cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price></cac:InvoiceLine>";
                     }

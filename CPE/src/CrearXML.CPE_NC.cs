@@ -231,9 +231,9 @@ namespace CPE
                         }
                         for (int k = 0; k <= comprobante.detalle[i].adicional_detalle.Count - 1; k++)
                         {
-                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "</cbc:Name>" +
+                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[k].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[i].adicional_detalle[k].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].VALOR + "]]></cbc:Value>" +
                             " </cac:AdditionalItemProperty>";
                         }
                         xmlNC = xmlNC + "</cac:Item> <cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price> " +
@@ -293,9 +293,9 @@ namespace CPE
                         }
                         for (int k = 0; k <= comprobante.detalle[i].adicional_detalle.Count - 1; k++)
                         {
-                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "</cbc:Name>" +
+                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[k].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[i].adicional_detalle[k].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].VALOR + "]]></cbc:Value>" +
                             " </cac:AdditionalItemProperty>";
                         }
                         xmlNC = xmlNC + "</cac:Item> <cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price> " +
@@ -355,9 +355,9 @@ namespace CPE
                         }
                         for (int k = 0; k <= comprobante.detalle[i].adicional_detalle.Count - 1; k++)
                         {
-                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "</cbc:Name>" +
+                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[k].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[i].adicional_detalle[k].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].VALOR + "]]></cbc:Value>" +
                             " </cac:AdditionalItemProperty>";
                         }
                         xmlNC = xmlNC + "</cac:Item> <cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price> " +
@@ -417,9 +417,9 @@ namespace CPE
                         }
                         for (int k = 0; k <= comprobante.detalle[i].adicional_detalle.Count - 1; k++)
                         {
-                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "</cbc:Name>" +
+                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[k].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[i].adicional_detalle[k].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].VALOR + "]]></cbc:Value>" +
                             " </cac:AdditionalItemProperty>";
                         }
                         xmlNC = xmlNC + "</cac:Item> <cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0</cbc:PriceAmount></cac:Price> " +
@@ -434,7 +434,7 @@ namespace CPE
        "<cac:PricingReference> " +
          "<cac:AlternativeConditionPrice> " +
         "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount> " +
-        "<cbc:PriceTypeCode>02</cbc:PriceTypeCode> " +
+        "<cbc:PriceTypeCode>01</cbc:PriceTypeCode> " +
         "</cac:AlternativeConditionPrice> </cac:PricingReference>" +
         "<cac:TaxTotal><cbc:TaxAmount currencyID=\"" + comprobante.COD_MONEDA + "\">0</cbc:TaxAmount>";
                         if (comprobante.detalle[i].FLG_ICBPER > 0)
@@ -479,9 +479,9 @@ namespace CPE
                         }
                         for (int k = 0; k <= comprobante.detalle[i].adicional_detalle.Count - 1; k++)
                         {
-                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "</cbc:Name>" +
+                            xmlNC = xmlNC + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].NOMBRE + "]]></cbc:Name>" +
                             "<cbc:NameCode>" + comprobante.detalle[i].adicional_detalle[k].CODIGO + "</cbc:NameCode>" +
-                            "<cbc:Value>" + comprobante.detalle[i].adicional_detalle[k].VALOR + "</cbc:Value>" +
+                            "<cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[k].VALOR + "]]></cbc:Value>" +
                             " </cac:AdditionalItemProperty>";
                         }
                         xmlNC = xmlNC + "</cac:Item> <cac:Price><cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO_SIN_IMPUESTO + "</cbc:PriceAmount></cac:Price> " +

@@ -309,11 +309,10 @@ namespace CPE {
                         if (comprobante.detalle[i].COD_SUNAT != string.Empty) {
                             xml = xml + "<cac:CommodityClassification><cbc:ItemClassificationCode listID=\"UNSPSC\" listAgencyName=\"GS1 US\" listName=\"Item Classification\">" + comprobante.detalle[i].COD_SUNAT + "</cbc:ItemClassificationCode></cac:CommodityClassification>";
                         }
-                        // Additional item properties are copied in list order. NOMBRE, CODIGO and
-                        // VALOR are not in CDATA, so markup characters in them reach LoadXml
-                        // unescaped.
+                        // Additional item properties are copied in list order. NOMBRE and VALOR are
+                        // in CDATA; CODIGO is not.
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++) {
-                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";
@@ -328,8 +327,8 @@ namespace CPE {
                         xml = xml + "<cac:PricingReference>";
                         xml = xml + "<cac:AlternativeConditionPrice>";
                         xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount>";
-                        // Price type "01" is fixed for codes "20" and "30". Codes "40" and "21"
-                        // use "02".
+                        // Price type "01" is fixed for codes "20", "30" and "40". Code "21" uses
+                        // "02".
                         xml = xml + "<cbc:PriceTypeCode>01</cbc:PriceTypeCode>";
                         xml = xml + "</cac:AlternativeConditionPrice>";
                         xml = xml + "</cac:PricingReference>";
@@ -379,7 +378,7 @@ namespace CPE {
                             xml = xml + "<cac:CommodityClassification><cbc:ItemClassificationCode listID=\"UNSPSC\" listAgencyName=\"GS1 US\" listName=\"Item Classification\">" + comprobante.detalle[i].COD_SUNAT + "</cbc:ItemClassificationCode></cac:CommodityClassification>";
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++) {
-                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";
@@ -443,7 +442,7 @@ namespace CPE {
                             xml = xml + "<cac:CommodityClassification><cbc:ItemClassificationCode listID=\"UNSPSC\" listAgencyName=\"GS1 US\" listName=\"Item Classification\">" + comprobante.detalle[i].COD_SUNAT + "</cbc:ItemClassificationCode></cac:CommodityClassification>";
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++) {
-                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";
@@ -458,7 +457,7 @@ namespace CPE {
                         xml = xml + "<cac:PricingReference>";
                         xml = xml + "<cac:AlternativeConditionPrice>";
                         xml = xml + "<cbc:PriceAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.detalle[i].PRECIO + "</cbc:PriceAmount>";
-                        xml = xml + "<cbc:PriceTypeCode>02</cbc:PriceTypeCode>";
+                        xml = xml + "<cbc:PriceTypeCode>01</cbc:PriceTypeCode>";
                         xml = xml + "</cac:AlternativeConditionPrice>";
                         xml = xml + "</cac:PricingReference>";
                         xml = xml + "<cac:TaxTotal>";
@@ -507,7 +506,7 @@ namespace CPE {
                             xml = xml + "<cac:CommodityClassification><cbc:ItemClassificationCode listID=\"UNSPSC\" listAgencyName=\"GS1 US\" listName=\"Item Classification\">" + comprobante.detalle[i].COD_SUNAT + "</cbc:ItemClassificationCode></cac:CommodityClassification>";
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++) {
-                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";
@@ -571,7 +570,7 @@ namespace CPE {
                             xml = xml + "<cac:CommodityClassification><cbc:ItemClassificationCode listID=\"UNSPSC\" listAgencyName=\"GS1 US\" listName=\"Item Classification\">" + comprobante.detalle[i].COD_SUNAT + "</cbc:ItemClassificationCode></cac:CommodityClassification>";
                         }
                         for (int j = 0; j <= comprobante.detalle[i].adicional_detalle.Count - 1; j++) {
-                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value>" + comprobante.detalle[i].adicional_detalle[j].VALOR + "</cbc:Value></cac:AdditionalItemProperty>";
+                            xml = xml + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode listAgencyName=\"PE:SUNAT\" listName=\"Codigo de propiedad del Item\">" + comprobante.detalle[i].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[i].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
                         }
                         xml = xml + "</cac:Item>";
                         xml = xml + "<cac:Price>";

@@ -133,7 +133,7 @@ namespace CPE
 
                 // Only PayableAmount is sent in the monetary totals, taken straight from TOTAL,
                 // and nothing here recomputes it from the lines.
-                Documento += "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL.ToString() + "</cbc:PayableAmount></cac:LegalMonetaryTotal>";
+                Documento += "<cac:RequestedMonetaryTotal><cbc:PayableAmount currencyID=\"" + comprobante.COD_MONEDA + "\">" + comprobante.TOTAL.ToString() + "</cbc:PayableAmount></cac:RequestedMonetaryTotal>";
 
                 #region "Detalle"
 
@@ -172,10 +172,10 @@ namespace CPE
                         }
 
                         // Additional properties keep the order of adicional_detalle. The name and
-                        // code go outside CDATA, and only the value is wrapped.
+                        // the value are wrapped in CDATA; the code is not.
                         for (y = 0; y <= comprobante.detalle[x].adicional_detalle.Count - 1; y++)
                         {
-                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[x].adicional_detalle[y].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[y].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[y].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
+                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[x].adicional_detalle[y].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[y].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[y].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
 
                         }
 
@@ -214,7 +214,7 @@ namespace CPE
 
                         for (z = 0; z <= comprobante.detalle[x].adicional_detalle.Count - 1; z++)
                         {
-                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[x].adicional_detalle[z].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[z].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[z].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
+                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[x].adicional_detalle[z].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[z].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[z].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
 
                         }
 
@@ -250,7 +250,7 @@ namespace CPE
 
                         for (a = 0; a <= comprobante.detalle[x].adicional_detalle.Count - 1; a++)
                         {
-                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[x].adicional_detalle[a].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[a].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[a].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
+                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[x].adicional_detalle[a].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[a].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[a].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
 
                         }
 
@@ -284,7 +284,7 @@ namespace CPE
 
                         for (i = 0; i <= comprobante.detalle[x].adicional_detalle.Count - 1; i++)
                         {
-                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[x].adicional_detalle[i].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[i].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[i].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
+                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[x].adicional_detalle[i].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[i].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[i].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
 
                         }
 
@@ -321,7 +321,7 @@ namespace CPE
 
                         for (j = 0; j <= comprobante.detalle[x].adicional_detalle.Count - 1; j++)
                         {
-                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name>" + comprobante.detalle[x].adicional_detalle[j].NOMBRE + "</cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
+                            Documento = Documento + "<cac:AdditionalItemProperty><cbc:Name><![CDATA[" + comprobante.detalle[x].adicional_detalle[j].NOMBRE + "]]></cbc:Name><cbc:NameCode>" + comprobante.detalle[x].adicional_detalle[j].CODIGO + "</cbc:NameCode><cbc:Value><![CDATA[" + comprobante.detalle[x].adicional_detalle[j].VALOR + "]]></cbc:Value></cac:AdditionalItemProperty>";
 
                         }
 

@@ -1703,8 +1703,8 @@ namespace CPE
         }
 
         /// <summary>
-        /// Returns true only when the status code is "0002". Credit notes are not mapped here, so
-        /// code 13 goes out as enNoAplica.
+        /// Returns true only when the status code is "0003", a voided document. Credit notes are
+        /// not mapped here, so code 13 goes out as enNoAplica.
         /// </summary>
         public bool mpConsultaBajaDocumento(DATOSEMPRESA _DatosEmpresa, Int16 _TipoComprobante, DATOSDOCUMENTO _DatosDocumento)
         {
@@ -1723,7 +1723,7 @@ namespace CPE
                     break;
             }
             cpe_rta = mpConsultarStatusDocumento(_DatosEmpresa.NroDocumentoEmpresa, _DatosEmpresa.UsuarioSOLEmpresa, _DatosEmpresa.PasswordSOLEmpresa, tipoDoc, _DatosDocumento.SerieComprobante, _DatosDocumento.NumeroComprobante);
-            if (cpe_rta.cod_sunat == "0002")
+            if (cpe_rta.cod_sunat == "0003")
             {
                 return true;
             }
