@@ -116,6 +116,41 @@ namespace Tests
         }
 
         [Fact]
+        public void ElComprobanteDeEgresos_TotalizaSusImportes_SinTextosDeDiseño()
+        {
+            var reporte = new XtraComprobanteEgresos(Sesion);
+            IList filas = Filas(typeof(EntImpresionComprobante), 2);
+            ((EntImpresionComprobante)filas[0]).prov_nimporte = 120m;
+            ((EntImpresionComprobante)filas[1]).prov_nimporte = 80.5m;
+            reporte.DataSource = filas;
+
+            reporte.CreateDocument();
+
+            Assert.Equal(string.Format("{0:C}", 200.5m), Bricks(reporte).Single(b => ((XRControl)b.BrickOwner).Name == "xrTableCell17").Text);
+            Assert.DoesNotContain(Bricks(reporte), b => Regex.IsMatch(b.Text, @"^xr[A-Za-z]+\d+$"));
+        }
+
+        [Theory]
+        [InlineData(typeof(XtraRepEntradaSalidaUsuario), "FechaRegistro", "cellFechaSlash", new[] { "2024-03-05 08:00", "2024-03-05 17:30", "2024-03-06 08:00" })]
+        [InlineData(typeof(XtraRepEntradaSalidaListaDocente), "fechahora", "lbl_Marcacion", new[] { "05/03 08:00", "05/03 08:00", "06/03 08:00" })]
+        public void CadaFechaSeEncabezaUnaVez(Type tipo, string campo, string encabezado, string[] valores)
+        {
+            ConstructorInfo ctor = Constructor(tipo);
+            var reporte = (XtraReport)ctor.Invoke(Argumentos(ctor));
+            IList filas = Filas(Entidad(reporte), valores.Length);
+            for (int n = 0; n < valores.Length; n++)
+            {
+                PropertyInfo propiedad = filas[n].GetType().GetProperty(campo);
+                propiedad.SetValue(filas[n], Convert.ChangeType(valores[n], propiedad.PropertyType, CultureInfo.InvariantCulture));
+            }
+            reporte.DataSource = filas;
+
+            reporte.CreateDocument();
+
+            Assert.Equal(2, Bricks(reporte).Count(b => ((XRControl)b.BrickOwner).Name == encabezado));
+        }
+
+        [Fact]
         public void LaListaDeDocentes_ImprimeCadaValorBajoSuTitulo_YCuentaElPersonal()
         {
             var reporte = new XtraRepEntradaSalidaListaDocente(Sesion) { DataSource = new List<ENTGetHorarioAcademicoXFechas_Result> {

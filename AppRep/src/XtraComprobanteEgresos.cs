@@ -94,6 +94,7 @@ namespace AppRep {
 			pageInfoStyle = new XRControlStyle();
 			dataFieldStyle = new XRControlStyle();
 			subHeaderStyle = new XRControlStyle();
+			XRSummary totalSummary = new XRSummary();
 			topMarginBand = new TopMarginBand();
 			bottomMarginBand = new BottomMarginBand();
 			reportHeaderBand = new ReportHeaderBand();
@@ -373,12 +374,16 @@ namespace AppRep {
 			// totalValueCell
 			// 
 			this.totalValueCell.Dpi = 96F;
+			this.totalValueCell.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([prov_nimporte])")});
 			this.totalValueCell.Font = new DevExpress.Drawing.DXFont("Times New Roman", 6F, DevExpress.Drawing.DXFontStyle.Bold);
 			this.totalValueCell.Multiline = true;
 			this.totalValueCell.Name = "xrTableCell17";
 			this.totalValueCell.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
 			this.totalValueCell.StylePriority.UseFont = false;
 			this.totalValueCell.StylePriority.UseTextAlignment = false;
+			totalSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			this.totalValueCell.Summary = totalSummary;
 			this.totalValueCell.Text = "xrTableCell1";
 			this.totalValueCell.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			this.totalValueCell.TextFormatString = "{0:C}";
@@ -456,7 +461,7 @@ namespace AppRep {
 			this.documentCaptionLabel.SizeF = new System.Drawing.SizeF(54.6F, 16F);
 			this.documentCaptionLabel.StylePriority.UseFont = false;
 			this.documentCaptionLabel.StylePriority.UseTextAlignment = false;
-			this.documentCaptionLabel.Text = "xrLabel6";
+			this.documentCaptionLabel.Text = "Documento:";
 			this.documentCaptionLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
 			// documentColonLabel

@@ -315,6 +315,7 @@ namespace AppRep
 			this.titleLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
 			this.groupFechaHora.Controls.AddRange(new XRControl[] { this.fechaSalidaLabel, this.fechaEntradaLabel,this.difSalidaLabel,this.difEntradaLabel,this.suplenteSalidaCaptionLabel,this.suplenteEntradaCaptionLabel, this.fechaHoraLabel, this.difEntrada2Label, this.difSalida2Label, this.marcacionLabel, this.suplenteEntrada2Label, this.suplenteEntradaLabel, this.suplenteSalidaLabel, this.headerTable });
 			this.groupFechaHora.Dpi = 96F;
+			this.groupFechaHora.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("fechahora", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending) });
 			this.groupFechaHora.Level = 1;
 			this.groupFechaHora.Name = "GroupFechaHora";
 

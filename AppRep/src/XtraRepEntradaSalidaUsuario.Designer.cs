@@ -44,6 +44,7 @@ namespace AppRep
             objectDataSource1 = new DevExpress.DataAccess.ObjectBinding.ObjectDataSource(components);
             cellHeaderCantidad = new DevExpress.XtraReports.UI.XRTableCell();
             cellDetalleUsuario = new DevExpress.XtraReports.UI.XRTableCell();
+            calculatedFechaDia = new DevExpress.XtraReports.UI.CalculatedField();
             ((System.ComponentModel.ISupportInitialize)tblDetail).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblGroupUsuario).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblGroupFecha).BeginInit();
@@ -285,7 +286,7 @@ namespace AppRep
             // 
             GroupHeaderFecha.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { tblGroupFecha });
             GroupHeaderFecha.Dpi = 96F;
-            GroupHeaderFecha.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("FechaRegistro", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending) });
+            GroupHeaderFecha.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("FechaDia", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending) });
             GroupHeaderFecha.HeightF = 22.08F;
             GroupHeaderFecha.Name = "GroupHeaderFecha";
             // 
@@ -342,9 +343,15 @@ namespace AppRep
             cellDetalleUsuario.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             cellDetalleUsuario.Weight = 53.83334337870281D;
             // 
+            // calculatedFechaDia
+            // 
+            calculatedFechaDia.Expression = "GetDate([FechaRegistro])";
+            calculatedFechaDia.Name = "FechaDia";
+            // 
             // XtraRepEntradaSalidaUsuario
             // 
             Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { TopMarginBand, BottomMarginBand, Detail, ReportHeader, GroupHeaderUsuario, GroupHeaderFecha });
+            CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] { calculatedFechaDia });
             ComponentStorage.AddRange(new System.ComponentModel.IComponent[] { objectDataSource1 });
             DataSource = objectDataSource1;
             Dpi = 96F;
@@ -390,5 +397,6 @@ namespace AppRep
         private DevExpress.XtraReports.UI.XRTableCell cellFechaSlash;
         private DevExpress.XtraReports.UI.XRTableCell cellDetalleUsuario;
         private DevExpress.XtraReports.UI.XRTableCell cellHeaderCantidad;
+        private DevExpress.XtraReports.UI.CalculatedField calculatedFechaDia;
     }
 }

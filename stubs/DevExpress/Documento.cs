@@ -36,6 +36,7 @@ namespace DevExpress.XtraReports.UI
             // source component (BindingSource), gives none.
             object origen = DataSource is ObjectDataSource objetos ? objetos.DataSource : DataSource;
             List<object> filas = ((origen is IComponent ? null : origen as IEnumerable) ?? new object[0]).Cast<object>().ToList();
+            filasDelInforme = filas;
             FilaActual = filas.FirstOrDefault();
             foreach (Band banda in Bands.Where(b => !(b is DetailBand || b is XtraReportBase || EsPie(b) || EsGrupo(b))))
                 ImprimirBanda(banda, pagina);
@@ -87,22 +88,41 @@ namespace DevExpress.XtraReports.UI
                 ImprimirControl(control, pagina);
         }
 
-        /// <summary>Sets the Text of each control bound by a plain "[Field]" expression (or a path) to that field's value.</summary>
+        List<object> filasDelInforme = new List<object>();
+
+        /// <summary>
+        /// Sets the Text of each control bound by a plain "[Field]" expression (or a path) to that field's value,
+        /// and of a label bound by "sumSum([Field])" with a summary running over the report to the field's total.
+        /// </summary>
         void Enlazar(XRControl control)
         {
             foreach (ExpressionBinding enlace in control.ExpressionBindings.Where(e => e.PropertyName == "Text"))
             {
                 // "[Field]", or a path into a row's lists such as "[AlmArt][0].[Ara_Des]".
                 string expresion = (enlace.Expression ?? "").Trim();
-                if (!Regex.IsMatch(expresion, @"^\[[^\[\]]+\](\[\d+\]\.\[[^\[\]]+\])*$"))
+                Match suma = Regex.Match(expresion, @"^sumSum\(\[([^\[\]]+)\]\)$");
+                object valor;
+                if (suma.Success && (control as XRLabel)?.Summary?.Running == SummaryRunning.Report)
+                    valor = Total(suma.Groups[1].Value);
+                else if (Regex.IsMatch(expresion, @"^\[[^\[\]]+\](\[\d+\]\.\[[^\[\]]+\])*$"))
+                    valor = GetCurrentColumnValue(string.Join(".", Regex.Matches(expresion, @"\[([^\[\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value)));
+                else
                     continue;
-                object valor = GetCurrentColumnValue(string.Join(".", Regex.Matches(expresion, @"\[([^\[\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value)));
                 control.Text = string.Format(string.IsNullOrEmpty(control.TextFormatString) ? "{0}" : control.TextFormatString, valor);
                 if (control is XRLabel etiqueta)
                     etiqueta.Value = valor;
             }
             foreach (XRControl hijo in control.Hijos)
                 Enlazar(hijo);
+        }
+
+        /// <summary>A field's total over the report's rows.</summary>
+        decimal Total(string campo)
+        {
+            object actual = FilaActual;
+            decimal total = filasDelInforme.Sum(fila => { FilaActual = fila; return Convert.ToDecimal(GetCurrentColumnValue(campo)); });
+            FilaActual = actual;
+            return total;
         }
 
         static void ImprimirControl(XRControl control, Page pagina)

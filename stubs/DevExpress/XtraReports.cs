@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraPrinting;
@@ -79,6 +80,7 @@ namespace DevExpress.XtraReports.UI
     public class CalculatedField
     {
         public string Name { get; set; }
+        public string Expression { get; set; }
     }
 
     public class XRWatermark : Watermark
@@ -192,6 +194,10 @@ namespace DevExpress.XtraReports.UI
         /// <summary>The value of a column (a property name, or a dotted path) of the current row; null if there is none.</summary>
         public object GetCurrentColumnValue(string columnName)
         {
+            // A calculated field of the report "GetDate([Field])" gives the date part of that field.
+            Match fecha = Regex.Match((this as XtraReport)?.CalculatedFields.Find(c => c.Name == columnName)?.Expression ?? "", @"^GetDate\(\[([^\[\]]+)\]\)$");
+            if (fecha.Success)
+                return (GetCurrentColumnValue(fecha.Groups[1].Value) as DateTime?)?.Date;
             object valor = FilaActual;
             foreach (string parte in columnName.Split('.'))
             {
