@@ -32,11 +32,7 @@ namespace DevExpress.XtraReports.UI
         /// </summary>
         internal void ImprimirBandas(Page pagina)
         {
-            // An ObjectDataSource gives the rows it holds; one that names only the rows' type, or another data
-            // source component (BindingSource), gives none.
-            object origen = DataSource is ObjectDataSource objetos ? objetos.DataSource : DataSource;
-            List<object> filas = ((origen is IComponent ? null : origen as IEnumerable) ?? new object[0]).Cast<object>().ToList();
-            filasDelInforme = filas;
+            List<object> filas = Filas();
             FilaActual = filas.FirstOrDefault();
             foreach (Band banda in Bands.Where(b => !(b is DetailBand || b is XtraReportBase || EsPie(b) || EsGrupo(b))))
                 ImprimirBanda(banda, pagina);
@@ -74,6 +70,16 @@ namespace DevExpress.XtraReports.UI
             FilaActual = null;
         }
 
+        /// <summary>
+        /// The rows of DataSource: an ObjectDataSource gives the rows it holds; one that names only the rows'
+        /// type, or another data source component (BindingSource), gives none.
+        /// </summary>
+        List<object> Filas()
+        {
+            object origen = DataSource is ObjectDataSource objetos ? objetos.DataSource : DataSource;
+            return ((origen is IComponent ? null : origen as IEnumerable) ?? new object[0]).Cast<object>().ToList();
+        }
+
         static bool EsPie(Band banda) => banda is GroupFooterBand || banda is ReportFooterBand || banda is PageFooterBand || banda is BottomMarginBand;
 
         static bool EsGrupo(Band banda) => banda is GroupHeaderBand grupo && grupo.GroupFields.Count > 0;
@@ -87,8 +93,6 @@ namespace DevExpress.XtraReports.UI
             foreach (XRControl control in banda.Hijos)
                 ImprimirControl(control, pagina);
         }
-
-        List<object> filasDelInforme = new List<object>();
 
         /// <summary>
         /// Sets the Text of each control bound by a plain "[Field]" expression (or a path) to that field's value,
@@ -120,7 +124,7 @@ namespace DevExpress.XtraReports.UI
         decimal Total(string campo)
         {
             object actual = FilaActual;
-            decimal total = filasDelInforme.Sum(fila => { FilaActual = fila; return Convert.ToDecimal(GetCurrentColumnValue(campo)); });
+            decimal total = Filas().Sum(fila => { FilaActual = fila; return Convert.ToDecimal(GetCurrentColumnValue(campo)); });
             FilaActual = actual;
             return total;
         }
